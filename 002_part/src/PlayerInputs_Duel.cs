@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class PlayerInputs_Duel : MonoBehaviour 
+{
+	void Start()
+	{
+	}
+	
+	void Update()
+	{
+	}
+	
+	void BallImpulseController()
+	{
+	}
+}
