@@ -177,8 +177,8 @@ public class BallImpulseControllerDuet : MonoBehaviour
 					//--------------------
 					//новое старт время выстрела
 					startShootTime = Time.time;
-					// The ball must carry a StayBallAtLevelBugDuet component.
-					hit.transform.GetComponent<StayBallAtLevelBugDuet>().startShootTime = startShootTime;
+					// The ball must carry a StayBallAtLevelBugTinShotDuel component.
+					hit.transform.GetComponent<StayBallAtLevelBugTinShotDuel>().startShootTime = startShootTime;
 					//--------------------
 					
 				

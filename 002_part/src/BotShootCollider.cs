@@ -202,7 +202,7 @@ public class BotShootCollider : MonoBehaviour
             impulseController.startShootTime = Time.time;
             // The ball gets the same timestamp as the impulse controller, so both measure from one
             // shot time.
-            curBall.GetComponent<StayBallAtLevelBugDuet>().startShootTime = impulseController.startShootTime;
+            curBall.GetComponent<StayBallAtLevelBugTinShotDuel>().startShootTime = impulseController.startShootTime;
 
             //если первый выстрел бота
             if (gameController.countOfShootChoisesInLevel == 0)

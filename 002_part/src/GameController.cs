@@ -228,6 +228,15 @@ public class GameController : MonoBehaviour
 		canInstantScr.StartNextLevel();
 	}
 	
+	/// <summary>
+	/// Shows the multiplier block and plays its tween forward from the start.
+	/// </summary>
+	void SetMultiplTweenerToStart()
+	{
+		NGUITools.SetActive(multiplBlockPref, true);
+		multiplBlockPref.GetComponent<UIPlayTween>().Play(true);
+	}
+	
 	void CreateNewBalls()
 	{
 		if(!gameOver && !isItPauseOn && needNewBall)

@@ -91,8 +91,8 @@ public class GameControllerDuet : MonoBehaviour {
 			}
 		}
 		else {
-			if(PlayerPrefs.HasKey("SelectedBotAvatar")) {
-				player2Avatar.spriteName = PlayerPrefs.GetString("SelectedBotAvatar");
+			if(PlayerPrefs.HasKey("SelectedPlayer2Avatar")) {
+				player2Avatar.spriteName = PlayerPrefs.GetString("SelectedPlayer2Avatar");
 			}
 		}
 	}
