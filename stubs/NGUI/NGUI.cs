@@ -80,6 +80,8 @@ public class UIPlayTween : MonoBehaviour
     public List<EventDelegate> onFinished = new List<EventDelegate>();
     public float duration = 0.5f;
     public bool playingForward;
+    /// <summary>Hides the object once it has played back.</summary>
+    public bool disableWhenFinished;
     private bool running;
 
     public void Play(bool forward)
@@ -90,7 +92,9 @@ public class UIPlayTween : MonoBehaviour
         Engine.After(duration, () =>
         {
             running = false;
-            if (this) EventDelegate.Execute(onFinished);
+            if (!this) return;
+            if (disableWhenFinished && !playingForward) gameObject.SetActive(false);
+            EventDelegate.Execute(onFinished);
         });
     }
 }
@@ -120,9 +124,12 @@ public class UIGrid : MonoBehaviour
 
 public static class NGUITools
 {
+    /// <summary>Shows or hides a piece of the UI; a change is printed, as a person would see it.</summary>
     public static void SetActive(GameObject go, bool state)
     {
-        if (go != null) go.SetActive(state);
+        if (go == null || go.activeSelf == state) return;
+        go.SetActive(state);
+        Debug.Log((state ? "shown " : "hidden ") + go.name);
     }
 
     public static void SetActiveSelf(GameObject go, bool state)

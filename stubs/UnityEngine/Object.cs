@@ -159,6 +159,9 @@ namespace UnityEngine
             return null;
         }
 
+        /// <summary>For the host: every object of the scene, active or not.</summary>
+        public static GameObject[] FindObjectsInScene() { return Engine.Snapshot().ToArray(); }
+
         public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
 
         public static GameObject FindGameObjectWithTag(string tag)
