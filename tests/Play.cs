@@ -48,3 +48,25 @@ public sealed class Play
 
     public static bool Shown(string name) { return GameObject.Find(name) != null; }
 }
+
+/// <summary>What a player does in the ball games, in the host's commands.</summary>
+public static class Moves
+{
+    public static string BallName() { return GameObject.FindWithTag("Ball").name; }
+
+    /// <summary>Finger down on the ball, a short hold, and up over the cans.</summary>
+    public static string Throw(this Play play, float hold = 0.2f)
+    {
+        return play.Do("press " + BallName(), "wait " + hold.ToString(System.Globalization.CultureInfo.InvariantCulture), "release 540 1100");
+    }
+
+    /// <summary>Every can of the level into the catch area.</summary>
+    public static string ClearLevel(this Play play, string catchArea)
+    {
+        var text = new System.Text.StringBuilder();
+        foreach (GameObject can in GameObject.FindGameObjectsWithTag("Can")) text.Append(play.Do("hit " + can.name + " " + catchArea));
+        return text.ToString();
+    }
+
+    public static int Cans() { return GameObject.FindGameObjectsWithTag("Can").Length; }
+}

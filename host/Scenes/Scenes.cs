@@ -8,6 +8,8 @@ public static partial class Scenes
     {
         { "Preloader", Preloader },
         { "MainMenu", MainMenu },
+        { "TinShotClassic", TinShotClassic },
+        { "GameOverMenuClassic", GameOverMenuClassic },
     };
 
     public static bool Exists(string name) { return all.ContainsKey(name); }
