@@ -10,6 +10,10 @@ public static partial class Scenes
         { "MainMenu", MainMenu },
         { "TinShotClassic", TinShotClassic },
         { "GameOverMenuClassic", GameOverMenuClassic },
+        { "TinShotDuet", TinShotDuet },
+        { "TinShotBotRival", TinShotBotRival },
+        { "GameOverDuet", GameOverDuet },
+        { "GameOverBotRival", GameOverBotRival },
     };
 
     public static bool Exists(string name) { return all.ContainsKey(name); }
