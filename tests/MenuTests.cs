@@ -31,6 +31,11 @@ public class MenuTests
         Assert.DoesNotContain("banner shown", start);
         Assert.Contains("ads: interstitial loaded", start);
         Assert.Contains("ads: banner shown", play.Do("wait 8"));
+        Assert.Contains("ads: banner hidden", play.Do("load TinShotDuet", "wait 0.1"));
+        int shown = 0;
+        for (int i = 0; i < 8; i++)
+            if (play.Do("load GameOverDuet", "wait 1").Contains("ads: interstitial shown")) shown++;
+        Assert.InRange(shown, 1, 7);
     }
 
     [Fact]

@@ -47,6 +47,14 @@ public sealed class Play
     }
 
     public static bool Shown(string name) { return GameObject.Find(name) != null; }
+
+    /// <summary>A component of an object of the scene, shown or hidden.</summary>
+    public static T Any<T>(string name) where T : Component
+    {
+        GameObject go = System.Array.Find(GameObject.FindObjectsInScene(), g => g.name == name);
+        Assert.True(go != null, "no object " + name);
+        return go.GetComponent<T>();
+    }
 }
 
 /// <summary>What a player does in the ball games, in the host's commands.</summary>

@@ -129,7 +129,6 @@ public static partial class Scenes
     private static void SoundAndPause(GameObject root)
     {
         GameObject soundButton = Obj("SoundButton", root);
-        soundButton.Add<BoxCollider>();
         Sprite("SoundOnIcon", soundButton, "SoundOn");
         Sprite("SoundOffIcon", soundButton, "SoundOff");
         soundButton.Add<SoundBtnScript>();

@@ -14,6 +14,8 @@ public static partial class Scenes
         { "TinShotBotRival", TinShotBotRival },
         { "GameOverDuet", GameOverDuet },
         { "GameOverBotRival", GameOverBotRival },
+        { "TinShotDuel", TinShotDuel },
+        { "GameOverDuel", GameOverDuel },
     };
 
     public static bool Exists(string name) { return all.ContainsKey(name); }

@@ -21,13 +21,21 @@ public class UISprite : UIWidget
     public string spriteName = string.Empty;
 }
 
-public class EventDelegate
+public class EventDelegate : IRemappable
 {
     public delegate void Callback();
 
     private readonly Callback callback;
 
     public EventDelegate(Callback callback) { this.callback = callback; }
+
+    /// <summary>A copied object's delegate calls the copy's own script, as NGUI keeps the target and method.</summary>
+    public object Remap(System.Func<Object, Object> map)
+    {
+        var target = callback.Target as Object;
+        if (target == null) return this;
+        return new EventDelegate((Callback)System.Delegate.CreateDelegate(typeof(Callback), map(target), callback.Method));
+    }
 
     public static void Add(List<EventDelegate> list, Callback callback) { list.Add(new EventDelegate(callback)); }
 
