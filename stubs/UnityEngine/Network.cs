@@ -66,7 +66,6 @@ namespace UnityEngine
         public static NetworkPlayer[] connections { get; private set; } = new NetworkPlayer[0];
         public static string incomingPassword = string.Empty;
         private static int connectionTests;
-        private static HostData registered;
 
         internal static void Reset()
         {
@@ -74,7 +73,6 @@ namespace UnityEngine
             connections = new NetworkPlayer[0];
             incomingPassword = string.Empty;
             connectionTests = 0;
-            registered = null;
             MasterServer.Reset();
         }
 
@@ -92,8 +90,6 @@ namespace UnityEngine
             Engine.After(0, () => Engine.Broadcast("OnServerInitialized", null));
             return NetworkConnectionError.NoError;
         }
-
-        internal static void Register(HostData host) { registered = host; }
 
         public static NetworkConnectionError Connect(HostData host) { return Connect(host, string.Empty); }
 
@@ -129,7 +125,6 @@ namespace UnityEngine
             if (!isServer && !isClient) return;
             isServer = isClient = false;
             connections = new NetworkPlayer[0];
-            registered = null;
             Engine.Broadcast("OnDisconnectedFromServer", NetworkDisconnection.Disconnected);
         }
 
@@ -170,7 +165,6 @@ namespace UnityEngine
         {
             var host = new HostData { gameType = gameType, gameName = gameName, passwordProtected = Network.incomingPassword != string.Empty };
             hosts.Add(host);
-            Network.Register(host);
             Engine.Log("master server: registered " + gameName);
         }
 
