@@ -120,6 +120,13 @@ public class DuelTests
         play.Throw();
         play.Do("hit " + Moves.BallName() + " CanGreen(Clone)", "wait 0.1");
         Assert.Equal(5, Game().countOfShootings);
+
+        play.Do("click NextLevelBtn");
+        Assert.Contains("sound Explosion", play.Do("hit " + Moves.BallName() + " CanRed(Clone)"));
+        Assert.True(Play.Find<Animator>("Main Camera").enabled);
+        play.Do("wait 0.7");
+        Assert.False(Play.Find<Animator>("Main Camera").enabled);
+        Assert.Contains("scene TinShotDuel", play.Do("click ReloadBtn", "wait 0.5"));
     }
 
     [Fact]

@@ -160,4 +160,24 @@ public class DuetTests
         Assert.Equal(13, Play.Find<CansInstantiateScriptDuet>("Main Camera").currentLevel);
         Assert.Single(Regex.Matches(shown, "ads: interstitial shown"));
     }
+
+    [Fact]
+    public void TopBarNamesAndRedCanBlastShakingTheCamera()
+    {
+        var play = new Play();
+        PlayerPrefs.SetString("SelectedPlayer1Name", "Ann");
+        play.Do("wait 9", "load TinShotDuet", "wait 0.1");
+        Assert.Equal("Ann", Play.Find<UILabel>("Player1NameLbl").text);
+        Assert.Equal("PLAYER 2", Play.Any<UILabel>("Player2NameLbl").text);
+        while (GameObject.Find("CanRed(Clone)") == null) NextStage(play);
+        GameObject red = GameObject.Find("CanRed(Clone)");
+        Assert.Contains("sound Explosion", play.Do("hit " + Moves.BallName() + " CanRed(Clone)"));
+        var blast = red.GetComponent<ExplosionCanScriptDuet>();
+        Assert.False(blast.redCan.GetComponent<Renderer>().enabled);
+        Assert.True(blast.explodedRedCan.GetComponent<Renderer>().enabled);
+        Assert.True(Play.Find<Animator>("Main Camera").enabled);
+        play.Do("wait 0.7");
+        Assert.False(Play.Find<Animator>("Main Camera").enabled);
+        Assert.Equal(new Vector3(0, 4.34234f, 0), Play.Find<Transform>("Main Camera").localPosition);
+    }
 }
