@@ -109,8 +109,7 @@ public class UIPlayTween : MonoBehaviour
 
 public class TweenScale : MonoBehaviour
 {
-    public bool playedForward;
-    public void PlayForward() { playedForward = true; }
+    public void PlayForward() { }
 }
 
 public class UIRoot : MonoBehaviour
@@ -162,8 +161,5 @@ public static class NGUITools
         Object.Destroy(obj);
     }
 
-    public static void PlaySound(AudioClip clip)
-    {
-        Engine.Log("sound " + (clip == null ? "(none)" : clip.name) + " volume " + AudioListener.volume.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
-    }
+    public static void PlaySound(AudioClip clip) { AudioSource.Play(clip, 1f); }
 }

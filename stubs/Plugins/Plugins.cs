@@ -31,17 +31,15 @@ public enum GADBannerSize { BANNER, SMART_BANNER, IAB_BANNER, IAB_MRECT, IAB_LEA
 public class GoogleMobileAdBanner
 {
     public bool ShowOnLoad = true;
-    public bool IsVisible { get; private set; }
 
-    public void Show() { IsVisible = true; Debug.Log("ads: banner shown"); }
-    public void Hide() { IsVisible = false; Debug.Log("ads: banner hidden"); }
+    public void Show() { Debug.Log("ads: banner shown"); }
+    public void Hide() { Debug.Log("ads: banner hidden"); }
 }
 
 public class AndroidAdMobController : Singleton<AndroidAdMobController>
 {
     private readonly Dictionary<string, List<Action>> listeners = new Dictionary<string, List<Action>>();
     private readonly List<string> nextFrame = new List<string>();
-    public bool IsInterstitialLoaded { get; private set; }
 
     public void Init(string bannerUnitId) { Debug.Log("ads: AdMob set up with banner id " + bannerUnitId); }
 
@@ -62,7 +60,6 @@ public class AndroidAdMobController : Singleton<AndroidAdMobController>
     public void ShowInterstitialAd()
     {
         Debug.Log("ads: interstitial shown");
-        IsInterstitialLoaded = false;
         nextFrame.Add("on_interstitial_ad_closed");
     }
 
@@ -90,7 +87,7 @@ public class AndroidAdMobController : Singleton<AndroidAdMobController>
         foreach (string eventName in due)
         {
             if (eventName == "show") { ShowInterstitialAd(); continue; }
-            if (eventName == "on_interstitial_ad_loaded") { IsInterstitialLoaded = true; Debug.Log("ads: interstitial loaded"); }
+            if (eventName == "on_interstitial_ad_loaded") Debug.Log("ads: interstitial loaded");
             if (eventName == "on_interstitial_ad_closed") Debug.Log("ads: interstitial closed");
             if (listeners.ContainsKey(eventName))
                 foreach (Action handler in new List<Action>(listeners[eventName])) handler();

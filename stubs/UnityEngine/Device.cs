@@ -55,7 +55,6 @@ namespace UnityEngine
         public static int GetInt(string key) { return values.TryGetValue(key, out object v) && v is int i ? i : 0; }
         public static string GetString(string key) { return values.TryGetValue(key, out object v) && v is string s ? s : string.Empty; }
         public static bool HasKey(string key) { return values.ContainsKey(key); }
-        public static void DeleteAll() { values.Clear(); if (FilePath != null && File.Exists(FilePath)) File.Delete(FilePath); }
 
         public static IEnumerable<KeyValuePair<string, object>> All { get { return values; } }
     }
@@ -137,7 +136,10 @@ namespace UnityEngine
         public AudioClip clip;
         public float volume = 1f;
 
-        public void PlayOneShot(AudioClip clip)
+        public void PlayOneShot(AudioClip clip) { Play(clip, volume); }
+
+        /// <summary>A played clip is one printed line, at the volume it is heard.</summary>
+        internal static void Play(AudioClip clip, float volume)
         {
             Engine.Log("sound " + (clip == null ? "(none)" : clip.name) + " volume " + (volume * AudioListener.volume).ToString("0.##", CultureInfo.InvariantCulture));
         }
@@ -178,9 +180,8 @@ namespace UnityEngine
             this.width = width; this.height = height; this.format = format;
         }
 
-        /// <summary>The screen holds no picture here: the texture keeps its size, and the rect it read.</summary>
-        public Rect readRect;
-        public void ReadPixels(Rect source, int destX, int destY) { readRect = source; }
+        /// <summary>The screen holds no picture here: the texture keeps its size only.</summary>
+        public void ReadPixels(Rect source, int destX, int destY) { }
         public void Apply() { }
     }
 }

@@ -71,8 +71,6 @@ namespace UnityEngine
             return new Quaternion(axis.x * s, axis.y * s, axis.z * s, (float)Math.Cos(half));
         }
 
-        public static Quaternion AngleAxis(float angle, Vector3 axis) { return Axis(axis, angle); }
-
         public static Quaternion Euler(float x, float y, float z)
         {
             return Axis(Vector3.up, y) * Axis(Vector3.right, x) * Axis(Vector3.forward, z);
@@ -177,10 +175,8 @@ namespace UnityEngine
     {
         public const float Deg2Rad = (float)(Math.PI / 180);
         public const float Rad2Deg = (float)(180 / Math.PI);
-        public const float PI = (float)Math.PI;
         public static float Sqrt(float f) { return (float)Math.Sqrt(f); }
         public static float Sin(float f) { return (float)Math.Sin(f); }
-        public static float Cos(float f) { return (float)Math.Cos(f); }
         public static float Tan(float f) { return (float)Math.Tan(f); }
         public static float Abs(float f) { return Math.Abs(f); }
         public static float Ceil(float f) { return (float)Math.Ceiling(f); }

@@ -71,8 +71,6 @@ namespace UnityEngine
         internal bool persistent;
         private string tagName = "Untagged";
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name)
         {
             this.name = name;
@@ -82,7 +80,6 @@ namespace UnityEngine
         }
 
         public string tag { get { return tagName; } set { tagName = value; } }
-        public int layer { get; set; }
         public bool isStatic { get; set; }
 
         public Transform transform { get { return (Transform)components[0]; } }
@@ -122,18 +119,6 @@ namespace UnityEngine
         {
             foreach (Component c in components)
                 if (type.IsInstanceOfType(c) && !c.destroyed) return c;
-            return null;
-        }
-
-        public T GetComponentInChildren<T>() where T : Component
-        {
-            var own = GetComponent<T>();
-            if (own != null) return own;
-            foreach (Transform child in transform.children)
-            {
-                var found = child.gameObject.GetComponentInChildren<T>();
-                if (found != null) return found;
-            }
             return null;
         }
 
@@ -192,7 +177,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() where T : Component { return go.GetComponent<T>(); }
         public Component GetComponent(Type type) { return go.GetComponent(type); }
-        public T GetComponentInChildren<T>() where T : Component { return go.GetComponentInChildren<T>(); }
         public void SendMessage(string methodName) { go.SendMessage(methodName); }
         public void SendMessage(string methodName, object value) { go.SendMessage(methodName, value); }
 
@@ -223,8 +207,6 @@ namespace UnityEngine
     public class MonoBehaviour : Behaviour
     {
         public void Invoke(string methodName, float time) { Engine.AddInvoke(this, methodName, time); }
-
-        public void CancelInvoke() { Engine.CancelInvokes(this); }
 
         public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine); }
 

@@ -102,7 +102,6 @@ namespace UnityEngine
         public Vector3 velocity = Vector3.zero;
         public float mass = 1f;
         public bool isKinematic;
-        public bool useGravity = true;
         public CollisionDetectionMode collisionDetectionMode;
 
         public void AddForce(Vector3 force, ForceMode mode)
@@ -143,10 +142,6 @@ namespace UnityEngine
     {
         public GameObject gameObject;
         public ContactPoint[] contacts;
-        public Collider collider { get { return gameObject.GetComponent<Collider>(); } }
-        public Transform transform { get { return gameObject.transform; } }
-        public Rigidbody rigidbody { get { return gameObject.GetComponent<Rigidbody>(); } }
-        public Vector3 relativeVelocity;
     }
 
     public static class Physics
