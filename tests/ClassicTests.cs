@@ -16,7 +16,8 @@ public class ClassicTests
     [Fact]
     public void ClassicGameScoresBuildsLevelsAndEndsWithTheLastBall()
     {
-        var play = Play.In("TinShotClassic");
+        var play = Play.In("MainMenu");
+        Assert.Contains("scene TinShotClassic", play.Do("click PlayClassicBtn", "wait 0.1"));
         Assert.Equal(2, Moves.Cans());
         Vector3 before = Play.Find<Transform>(Moves.BallName()).position;
         play.Throw();

@@ -19,7 +19,8 @@ public class DuetTests
     [Fact]
     public void DuetScoresByTurnHandsTurnsAndShowsStageNumbers()
     {
-        var play = Play.In("TinShotDuet");
+        var play = Play.In("MainMenu");
+        Assert.Contains("scene TinShotDuet", play.Do("click DuetBtn", "click PlayDuetBtn", "wait 0.1"));
         play.Throw();
         Assert.True(GameObject.FindWithTag("Ball").rigidbody.velocity.z > 50);
         play.Do("hit " + Moves.BallName() + " CanBlue(Clone)", "hit CanBlue(Clone) " + Area);

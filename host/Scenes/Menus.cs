@@ -32,7 +32,7 @@ public static partial class Scenes
         // main buttons, each label in English and in the Cyrillic set
         GameObject mainPanel = Obj("MainButtonsPanel", root);
         UIPlayTween mainPanelTween = mainPanel.Tween();
-        UIButton classicBtn = Button("PlayClassicBtn", mainPanel);
+        UIButton classicBtn = Button("PlayClassicBtn", mainPanel, () => Application.LoadLevel("TinShotClassic"));
         UIButton duetBtn = Button("DuetBtn", mainPanel);
         UIButton botBtn = Button("PlayWithBotBtn", mainPanel);
         var localization = Obj("Localization").Add<LocalizationMainMenu>();
@@ -58,7 +58,7 @@ public static partial class Scenes
         Pair(localization, "changeNameBtnPlayer2SubMenuLbl", Button("ChangeNamePlayer2Btn", duetPanel).gameObject, "CHANGE");
         Pair(localization, "playerName1SubMenuLbl", duetPanel, "NAME:");
         Pair(localization, "playerName2SubMenuLbl", duetPanel, "NAME:");
-        Pair(localization, "playDuetBtnSubMenuLbl", Button("PlayDuetBtn", duetPanel).gameObject, "PLAY");
+        Pair(localization, "playDuetBtnSubMenuLbl", Button("PlayDuetBtn", duetPanel, () => Application.LoadLevel("TinShotDuet")).gameObject, "PLAY");
         UIButton closeDuet = Button("CloseDuetSubMenuBtn", duetPanel);
         var closer = closeDuet.gameObject.Add<CloseDuetSubMenuBtn>().Sound().Set("duetSubMeuPanelGO", duetPanel, "tapSound", tap,
             "tinShot2MiniBtn_PT", classicBtn.gameObject.Tween(), "tduetBtn_PT", duetBtn.gameObject.Tween(), "playWithBotBtn_PT", botBtn.gameObject.Tween());
