@@ -42,7 +42,8 @@ public class ImpulseAndAngleController : MonoBehaviour
 	private float SetAngle ()
 	{
 		risingAngle = 15f + RisingAngleCalculation();
-		return risingAngle + Vector3.Angle(posFingerUp - posFingerDown, transform.forward);
+		// Kept under 90 degrees, where BallisticVelMore25 has no arc.
+		return Mathf.Min(risingAngle + Vector3.Angle(posFingerUp - posFingerDown, transform.forward), 89f);
 	}
 	/// <summary>
 	/// The release point is projected 65 units in front of the camera, on the plane of the cans.

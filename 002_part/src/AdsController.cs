@@ -44,7 +44,7 @@ public class AdsController : MonoBehaviour {
 		Singleton<AndroidAdMobController>.instance.LoadInterstitialAd();
 		
 		Singleton<AndroidAdMobController>.instance.addEventListener("on_interstitial_ad_loaded", this.OnInterstitialLoaded);
-		Singleton<AndroidAdMobController>.instance.addEventListener("on_banner_ad_failed_loading", this.OnInterstitialFailedLoaded);
+		Singleton<AndroidAdMobController>.instance.addEventListener("on_interstitial_ad_failed_loading", this.OnInterstitialFailedLoaded);
         print("Interstitial loaded");
 	}
 	
@@ -87,14 +87,14 @@ public class AdsController : MonoBehaviour {
     
     private void OnInterstitialLoaded() {
 		Singleton<AndroidAdMobController>.instance.removeEventListener("on_interstitial_ad_loaded", this.OnInterstitialLoaded);
-		Singleton<AndroidAdMobController>.instance.removeEventListener("on_banner_ad_failed_loading", this.OnInterstitialFailedLoaded);
+		Singleton<AndroidAdMobController>.instance.removeEventListener("on_interstitial_ad_failed_loading", this.OnInterstitialFailedLoaded);
 		
 		this.isInterstisialsAdReady = true;
 	}
 	
 	private void OnInterstitialFailedLoaded() {
 		Singleton<AndroidAdMobController>.instance.removeEventListener("on_interstitial_ad_loaded", this.OnInterstitialLoaded);
-		Singleton<AndroidAdMobController>.instance.removeEventListener("on_banner_ad_failed_loading", this.OnInterstitialFailedLoaded);
+		Singleton<AndroidAdMobController>.instance.removeEventListener("on_interstitial_ad_failed_loading", this.OnInterstitialFailedLoaded);
 		
 		this.isInterstisialsAdReady = false;
 	}

@@ -75,8 +75,8 @@ public class BallImpulseControllerDuel : MonoBehaviour
 		//standart angle of shoot in first user press
 		risingAngle = 15f + RisingAngleCalculation();
 			
-		//final shoot angle
-		float finalShootAngle = risingAngle + Vector3.Angle( perspectiveShootVectorBeforRising, transform.forward);
+		//final shoot angle, kept under 90 degrees, where BallisticVelMore25 has no arc
+		float finalShootAngle = Mathf.Min(risingAngle + Vector3.Angle( perspectiveShootVectorBeforRising, transform.forward), 89f);
 		return finalShootAngle;
 	}
 	
@@ -132,8 +132,9 @@ public class BallImpulseControllerDuel : MonoBehaviour
 	//------------------------------------
 	private void IsItBall()
 	{
-		// Alternates. If a ball is hit while isItBall is already true, it is cleared.
-		if(hit.collider.gameObject.tag == "Ball" && isItBall == false)
+		// Alternates. If a ball is hit while isItBall is already true, it is cleared. A press that
+		// hits nothing is not on a ball.
+		if(hit.collider != null && hit.collider.gameObject.tag == "Ball" && isItBall == false)
 		{
 			isItBall = true;
 		}

@@ -50,7 +50,7 @@ public class CanDestroyTriggerDuel : MonoBehaviour
 		////---------------------------------------------
 		else if(collision.gameObject.tag == "WoodBox")
 		{
-			Destroy(collision.gameObject);
+			Network.Destroy(collision.gameObject);
 		}
 	}
 }

@@ -18,6 +18,13 @@ public class CansAndBallsSync : MonoBehaviour
 	private Vector3 targetPosition;
 	private Quaternion targetRotation;
 	
+	void Awake ()
+	{
+		// Until the owner's first pose arrives, other peers hold the pose the object was made with.
+		targetPosition = transform.position;
+		targetRotation = transform.rotation;
+	}
+	
 	void Start ()
 	{
 		// myTransform is set only on the owner, which is the only side that calls SendMovement.

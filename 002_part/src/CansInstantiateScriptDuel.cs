@@ -24,6 +24,8 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 	public GameObject woodBox1, woodBox2;
 	public GameObject signDanger, signArrow;
 	public GameObject plane1;
+	// The plane spawned by the current layout, if any, removed with the next round's sweeps.
+	private GameObject planeObject;
 	
 
 	//cans Y starting postiton of instantiation
@@ -73,9 +75,8 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 			
 			// Destroy all boxes with "WoodBox" tag
 			GameObject[] woodBoxes = GameObject.FindGameObjectsWithTag ("WoodBox");
-			// Network.Destroy is meant for objects created through Network.Instantiate. Boxes in
-			// levels 10 and later are spawned with plain Instantiate, so they exist only on the
-			// host. The same applies to cans from level 3 onward that are spawned locally.
+			// Network.Destroy is meant for objects created through Network.Instantiate, as every
+			// can and box of layouts 1 to 30 is.
 			if (woodBoxes.Length > 0) {
 				foreach (GameObject go in woodBoxes) {
 					Network.Destroy (go);
@@ -88,6 +89,8 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 					Network.Destroy (go);
 				}
 			}
+			// The plane has none of the tags above and exists only on the host.
+			Destroy (planeObject);
 				
 				
 			// This must follow the tag sweeps above. Otherwise the freshly spawned cans and boxes
@@ -342,9 +345,8 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 	}
 
 	void Level10(){
-		// Boxes from here on are spawned with plain Instantiate, not Network.Instantiate, so they
-		// exist only in the host's scene.
-		GameObject woodBox2a = Instantiate (woodBox2, new Vector3 (0f, 4.3505f, 65), Quaternion.Euler(new Vector3 (0f, -71.70544f, 0f))) as GameObject;
+		// Boxes from here on are spawned over the network too, so that clients get them.
+		GameObject woodBox2a = Network.Instantiate (woodBox2, new Vector3 (0f, 4.3505f, 65), Quaternion.Euler(new Vector3 (0f, -71.70544f, 0f)), 0) as GameObject;
 		BoxCollider woodBox2aCol = woodBox2a.GetComponent<BoxCollider> ();
 		// Widens the collider along X to 2 units while keeping its Y and Z size, so the box above
 		// it has a broader base. Only this copy is changed. The woodBox2 prefab itself is not
@@ -353,9 +355,9 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		woodBox2aCol.size = vectorBox;
 		// The Euler angles here lay the second box on its side across the first. The cans at about
 		// y 10.48 rest on top of it.
-		Instantiate (woodBox2, new Vector3 (0f, 8.285f, 65), Quaternion.Euler(new Vector3(-0.3852844f, 13.58284f, 91.59428f)));
-		Instantiate (greenCan, new Vector3 (-2.5f, 10.48f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (2.5f, 10.486f, 65), Quaternion.identity);
+		Network.Instantiate (woodBox2, new Vector3 (0f, 8.285f, 65), Quaternion.Euler(new Vector3(-0.3852844f, 13.58284f, 91.59428f)), 0);
+		Network.Instantiate (greenCan, new Vector3 (-2.5f, 10.48f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (2.5f, 10.486f, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 2;
 
 		signDanger.SetActive (false);
@@ -363,39 +365,39 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level11(){
-		Instantiate (woodBox1, new Vector3 (-3.21f, 2.538f, 65), Quaternion.Euler(new Vector3(0f, 193.48f, 0f)));
-		Instantiate (woodBox1, new Vector3 (1.27f, 2.538f, 65), Quaternion.Euler(new Vector3(0f, -27.95f, 0f)));
-		GameObject woodBox2a = Instantiate (woodBox2, new Vector3 (-0.8218173f, 4.692f, 65.09349f),Quaternion.Euler(new Vector3(0f, 6.49f, -90f))) as GameObject;
+		Network.Instantiate (woodBox1, new Vector3 (-3.21f, 2.538f, 65), Quaternion.Euler(new Vector3(0f, 193.48f, 0f)), 0);
+		Network.Instantiate (woodBox1, new Vector3 (1.27f, 2.538f, 65), Quaternion.Euler(new Vector3(0f, -27.95f, 0f)), 0);
+		GameObject woodBox2a = Network.Instantiate (woodBox2, new Vector3 (-0.8218173f, 4.692f, 65.09349f),Quaternion.Euler(new Vector3(0f, 6.49f, -90f)), 0) as GameObject;
 		// The scale gives a long plank lying flat across both woodBox1 supports. A Y scale of 9.03
 		// sets the span the three cans stand on.
 		woodBox2a.transform.localScale = new Vector3 (0.7124999f, 9.03f, 2.520283f);
-		Instantiate (redCan, new Vector3 (-4.914038f, 6.843f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-1.094303f, 6.843f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (3.117729f, 6.843f, 65), Quaternion.identity);
+		Network.Instantiate (redCan, new Vector3 (-4.914038f, 6.843f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-1.094303f, 6.843f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (3.117729f, 6.843f, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 3;
 
 		signDanger.SetActive (true);
 		signArrow.SetActive (false);
 	}
 	void Level12(){
-		Instantiate (woodBox2, new Vector3 (-2.849727f, 4.377f, 65), Quaternion.Euler(new Vector3(0f, -71.70544f, 0f)));
-		GameObject woodBox2a = Instantiate (woodBox2, new Vector3 (0f, 8.326f, 65), Quaternion.Euler(new Vector3(0f, 193.48f, 270f))) as GameObject;
+		Network.Instantiate (woodBox2, new Vector3 (-2.849727f, 4.377f, 65), Quaternion.Euler(new Vector3(0f, -71.70544f, 0f)), 0);
+		GameObject woodBox2a = Network.Instantiate (woodBox2, new Vector3 (0f, 8.326f, 65), Quaternion.Euler(new Vector3(0f, 193.48f, 270f)), 0) as GameObject;
 		woodBox2a.transform.localScale = new Vector3 (0.7124999f, 9.03f, 2.520283f);
-		Instantiate (blueCan, new Vector3 (4.206186f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (2.806347f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (7.124159f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-3.404203f, 10.485f, 65), Quaternion.identity);
-		Instantiate (redCan, new Vector3 (-0.2199454f, 10.478f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (3.184606f, 10.469f, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (4.206186f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (2.806347f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (7.124159f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-3.404203f, 10.485f, 65), Quaternion.identity, 0);
+		Network.Instantiate (redCan, new Vector3 (-0.2199454f, 10.478f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (3.184606f, 10.469f, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 6;
 
 		signDanger.SetActive (true);
 		signArrow.SetActive (false);
 	}
 	void Level13(){
-		Instantiate (greenCan, new Vector3 (-6f, y1Floor, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (6f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (greenCan, new Vector3 (-6f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (6f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 3;
 
 		signDanger.SetActive (false);
@@ -403,17 +405,17 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level14(){
-		Instantiate (blueCan, new Vector3 (-7.459545f, y1Floor, 65), Quaternion.identity);
-		Instantiate (woodBox1, new Vector3 (-3.21f, 2.5375f, 65), Quaternion.Euler(new Vector3(0f, 193.48f, 0f)));
-		Instantiate (woodBox1, new Vector3 (1.27f, 2.5375f, 65), Quaternion.Euler(new Vector3(0f, 332.05f, 0f)));
-		Instantiate (woodBox1, new Vector3 (7.897161f, 2.5375f, 65.48775f), Quaternion.Euler(new Vector3(0f, 22.01f, 0f)));
-		Instantiate (woodBox2, new Vector3 (-2.4f, 4.705f, 64.56f), Quaternion.Euler(new Vector3(0f, 18.7f, 90f)));
-		Instantiate (woodBox2, new Vector3 (5.043154f, 4.704f, 65.24628f), Quaternion.Euler(new Vector3(0f, -14.45f, 90f)));
-		Instantiate (greenCan, new Vector3 (-2.78395f, 6.849f, 65), Quaternion.identity);
-		Instantiate (woodBox1, new Vector3 (0.2762764f, 6.885f, 64.35558f), Quaternion.Euler(new Vector3(0f, 14.27f, 0f)));
-		Instantiate (woodBox1, new Vector3 (6.4f, 6.885f, 65.48775f), Quaternion.Euler(new Vector3(0f, 14.27f, 0f)));
-		Instantiate (woodBox2, new Vector3 (3.04f, 8.99f, 65.24628f), Quaternion.Euler(new Vector3(0f, -21.41f, 90f)));
-		Instantiate (greenCan, new Vector3 (3.184606f, 11.134f, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-7.459545f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (woodBox1, new Vector3 (-3.21f, 2.5375f, 65), Quaternion.Euler(new Vector3(0f, 193.48f, 0f)), 0);
+		Network.Instantiate (woodBox1, new Vector3 (1.27f, 2.5375f, 65), Quaternion.Euler(new Vector3(0f, 332.05f, 0f)), 0);
+		Network.Instantiate (woodBox1, new Vector3 (7.897161f, 2.5375f, 65.48775f), Quaternion.Euler(new Vector3(0f, 22.01f, 0f)), 0);
+		Network.Instantiate (woodBox2, new Vector3 (-2.4f, 4.705f, 64.56f), Quaternion.Euler(new Vector3(0f, 18.7f, 90f)), 0);
+		Network.Instantiate (woodBox2, new Vector3 (5.043154f, 4.704f, 65.24628f), Quaternion.Euler(new Vector3(0f, -14.45f, 90f)), 0);
+		Network.Instantiate (greenCan, new Vector3 (-2.78395f, 6.849f, 65), Quaternion.identity, 0);
+		Network.Instantiate (woodBox1, new Vector3 (0.2762764f, 6.885f, 64.35558f), Quaternion.Euler(new Vector3(0f, 14.27f, 0f)), 0);
+		Network.Instantiate (woodBox1, new Vector3 (6.4f, 6.885f, 65.48775f), Quaternion.Euler(new Vector3(0f, 14.27f, 0f)), 0);
+		Network.Instantiate (woodBox2, new Vector3 (3.04f, 8.99f, 65.24628f), Quaternion.Euler(new Vector3(0f, -21.41f, 90f)), 0);
+		Network.Instantiate (greenCan, new Vector3 (3.184606f, 11.134f, 65), Quaternion.identity, 0);
 		// Only the three cans count here, even though the level also places many boxes.
 		gameController.cansInLevel = 3;
 
@@ -422,19 +424,19 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level15(){
-		Instantiate (blueCan, new Vector3 (-1.5f, 2.555f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (1.5f, 2.555f, 65), Quaternion.identity);
-		Instantiate (redCan, new Vector3 (0f, 6.245f, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-1.5f, 2.555f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (1.5f, 2.555f, 65), Quaternion.identity, 0);
+		Network.Instantiate (redCan, new Vector3 (0f, 6.245f, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 3;
 
 		signDanger.SetActive (true);
 		signArrow.SetActive (false);
 	}
 	void Level16(){
-		Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity);
-		Instantiate (redCan, new Vector3 (-1.5f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (1.5f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (0f, y3Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (redCan, new Vector3 (-1.5f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (1.5f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (0f, y3Floor, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 4;
 
 		signDanger.SetActive (true);
@@ -442,13 +444,13 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level17(){
-		Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-3f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (3f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-3f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (3f, y1Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (-1.5f, y2Floor, 65), Quaternion.identity);
-		Instantiate (redCan, new Vector3 (1.5f, y2Floor, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (-7f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-1.5f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (redCan, new Vector3 (1.5f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (-7f, y1Floor, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 6;
 
 		signDanger.SetActive (true);
@@ -456,21 +458,21 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level18(){
-		Instantiate (blueCan, new Vector3 (-4.5f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-4.5f, y1Floor, 65), Quaternion.identity, 0);
 		for (int a=0; a<2; a++) {
 			// a takes the values 0 and 1, which gives x = 0 and 3. Together with the can at -4.5
 			// this forms the bottom row.
-			Instantiate (blueCan, new Vector3 (a*3f, y1Floor, 65), Quaternion.identity);
+			Network.Instantiate (blueCan, new Vector3 (a*3f, y1Floor, 65), Quaternion.identity, 0);
 		}
 
-		Instantiate (blueCan, new Vector3 (3.5f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-0.5f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-5f, y2Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (3.5f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-0.5f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-5f, y2Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (redCan, new Vector3 (0f, y3Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (3f, y3Floor, 65), Quaternion.identity);
+		Network.Instantiate (redCan, new Vector3 (0f, y3Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (3f, y3Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (1.5f, y4Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (1.5f, y4Floor, 65), Quaternion.identity, 0);
 		// Nine targets: three on the first tier, three on the second, two on the third and one on
 		// the fourth.
 		gameController.cansInLevel = 9;
@@ -480,16 +482,16 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level19(){
-		Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-4.9f, y1Floor, 65), Quaternion.identity);
-		Instantiate (redCan, new Vector3 (4f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-4.9f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (redCan, new Vector3 (4f, y1Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (-0.75f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-4.15f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (3.25f, y2Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-0.75f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-4.15f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (3.25f, y2Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (redCan, new Vector3 (-4.9f, y3Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (4f, y3Floor, 65), Quaternion.identity);
+		Network.Instantiate (redCan, new Vector3 (-4.9f, y3Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (4f, y3Floor, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 8;
 
 		signDanger.SetActive (true);
@@ -497,15 +499,15 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level20(){
-		Instantiate (blueCan, new Vector3 (-1.75f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (1.25f, y1Floor, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (5f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-1.75f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (1.25f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (5f, y1Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (greenCan, new Vector3 (-0.25f, y2Floor, 65), Quaternion.identity);
+		Network.Instantiate (greenCan, new Vector3 (-0.25f, y2Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (redCan, new Vector3 (-0.75f, y3Floor, 65), Quaternion.identity);
+		Network.Instantiate (redCan, new Vector3 (-0.75f, y3Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (-0.25f, y4Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-0.25f, y4Floor, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 6;
 
 		signDanger.SetActive (true);
@@ -513,19 +515,19 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level21(){
-		Instantiate (redCan, new Vector3 (-1.5f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (1.5f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-4.5f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (4.5f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (redCan, new Vector3 (-1.5f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (1.5f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-4.5f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (4.5f, y1Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (0f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-3f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (3f, y2Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (0f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-3f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (3f, y2Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (-1.5f, y3Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (1.5f, y3Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-1.5f, y3Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (1.5f, y3Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (redCan, new Vector3 (0f, y4Floor, 65), Quaternion.identity);
+		Network.Instantiate (redCan, new Vector3 (0f, y4Floor, 65), Quaternion.identity, 0);
 		// Ten targets, which includes the red can on top at y4Floor.
 		gameController.cansInLevel = 10;
 
@@ -534,30 +536,30 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level22(){
-		Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-3f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (3f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-3f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (3f, y1Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (-1.5f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (1.5f, y2Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-1.5f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (1.5f, y2Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (0f, y3Floor, 65), Quaternion.identity);
-		gameController.cansInLevel = 7;
+		Network.Instantiate (blueCan, new Vector3 (0f, y3Floor, 65), Quaternion.identity, 0);
+		gameController.cansInLevel = 6;
 
 		signDanger.SetActive (true);
 		signArrow.SetActive (true);
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level23(){
-		Instantiate (woodBox2, new Vector3 (0f, 4.377f, 65), Quaternion.Euler(new Vector3(0f, -71.70544f, 0f)));
-		Instantiate (woodBox2, new Vector3 (0f, 8.33f, 65), Quaternion.Euler(new Vector3(-0.3852844f, 13.58284f, 91.59428f)));
+		Network.Instantiate (woodBox2, new Vector3 (0f, 4.377f, 65), Quaternion.Euler(new Vector3(0f, -71.70544f, 0f)), 0);
+		Network.Instantiate (woodBox2, new Vector3 (0f, 8.33f, 65), Quaternion.Euler(new Vector3(-0.3852844f, 13.58284f, 91.59428f)), 0);
 		// The third stacked box carries the top can at y 14.78, so these three angled boxes form a
 		// tower.
-		Instantiate (woodBox2, new Vector3 (-0.0219f, 12.62776f, 65), Quaternion.Euler(new Vector3(0.07581981f, 13.63602f, 90.02759f)));
-		Instantiate (greenCan, new Vector3 (-2.5f, 10.478f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (2.5f, 10.484f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (0f, 14.78f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-3.691f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (woodBox2, new Vector3 (-0.0219f, 12.62776f, 65), Quaternion.Euler(new Vector3(0.07581981f, 13.63602f, 90.02759f)), 0);
+		Network.Instantiate (greenCan, new Vector3 (-2.5f, 10.478f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (2.5f, 10.484f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (0f, 14.78f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-3.691f, y1Floor, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 4;
 
 		signDanger.SetActive (true);
@@ -565,13 +567,13 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level24(){
-		Instantiate (woodBox1, new Vector3 (-3.21f, 2.564f, 65), Quaternion.Euler(new Vector3(0f, 193.48f, 0f)));
-		Instantiate (blueCan, new Vector3 (1.27f, y1Floor, 65), Quaternion.identity);
-		GameObject woodBox2a = Instantiate (woodBox2, new Vector3 (-0.8218173f, 4.717f, 65.09349f),Quaternion.Euler(new Vector3(0f, 6.49f, -90f))) as GameObject;
+		Network.Instantiate (woodBox1, new Vector3 (-3.21f, 2.564f, 65), Quaternion.Euler(new Vector3(0f, 193.48f, 0f)), 0);
+		Network.Instantiate (blueCan, new Vector3 (1.27f, y1Floor, 65), Quaternion.identity, 0);
+		GameObject woodBox2a = Network.Instantiate (woodBox2, new Vector3 (-0.8218173f, 4.717f, 65.09349f),Quaternion.Euler(new Vector3(0f, 6.49f, -90f)), 0) as GameObject;
 		woodBox2a.transform.localScale = new Vector3 (0.7124999f, 9.037f, 2.520283f);
-		Instantiate (redCan, new Vector3 (-4.914038f, 6.846f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-1.094303f, 6.868f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (3.117729f, 6.883f, 65), Quaternion.identity);
+		Network.Instantiate (redCan, new Vector3 (-4.914038f, 6.846f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-1.094303f, 6.868f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (3.117729f, 6.883f, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 4;
 
 		signDanger.SetActive (true);
@@ -580,31 +582,31 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 
 	}
 	void Level25(){
-		Instantiate (woodBox2, new Vector3 (-2.85f, 4.352f, 65), Quaternion.Euler(new Vector3(0f, -71.70544f, 0f)));
-		GameObject woodBox2a = Instantiate (woodBox2, new Vector3 (0f, 8.327f, 65), Quaternion.Euler(new Vector3(0f, 193.48f, 270f))) as GameObject;
+		Network.Instantiate (woodBox2, new Vector3 (-2.85f, 4.352f, 65), Quaternion.Euler(new Vector3(0f, -71.70544f, 0f)), 0);
+		GameObject woodBox2a = Network.Instantiate (woodBox2, new Vector3 (0f, 8.327f, 65), Quaternion.Euler(new Vector3(0f, 193.48f, 270f)), 0) as GameObject;
 		woodBox2a.transform.localScale = new Vector3 (0.7124999f, 9.03f, 2.520283f);
-		Instantiate (blueCan, new Vector3 (3.8f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (2.806347f, y2Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (7.124159f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-3.404203f, 10.488f, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (-0.2199454f, 10.47f, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (3.184606f, 10.47f, 65), Quaternion.identity);
-		gameController.cansInLevel = 7;
+		Network.Instantiate (blueCan, new Vector3 (3.8f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (2.806347f, y2Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (7.124159f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-3.404203f, 10.488f, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (-0.2199454f, 10.47f, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (3.184606f, 10.47f, 65), Quaternion.identity, 0);
+		gameController.cansInLevel = 6;
 
 		signDanger.SetActive (true);
 		signArrow.SetActive (false);
 	}
 	void Level26(){
-		// plane1 is an extra scene piece positioned per level. It is not tagged for cleanup by the
-		// sweeps in StartNextLevel, which only target Ball, Shadow, WoodBox and Can.
-		Instantiate (plane1, new Vector3 (0.57054f, -8.635f, 0f), Quaternion.identity);
+		// plane1 is an extra scene piece positioned per level. It carries none of the tags that
+		// StartNextLevel sweeps, so it is kept in planeObject and destroyed from there.
+		planeObject = Instantiate (plane1, new Vector3 (0.57054f, -8.635f, 0f), Quaternion.identity) as GameObject;
 		// Cans at z 70.87614 sit behind the main row at z 65, at heights set to rest on the placed
 		// plane1.
-		Instantiate (greenCan, new Vector3 (-6.160082f, 14.117f, 70.87614f), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (5.328631f, 8.887f, 70.87614f), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (-4.5f, y1Floor, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (4.5f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (greenCan, new Vector3 (-6.160082f, 14.117f, 70.87614f), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (5.328631f, 8.887f, 70.87614f), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (-4.5f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (4.5f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 5;
 
 		signDanger.SetActive (true);
@@ -612,26 +614,26 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level27(){
-		Instantiate (woodBox2, new Vector3 (-8.672885f, 4.355f, 64.79951f), Quaternion.Euler(new Vector3(0f, -37.22809f, 0f)));
-		Instantiate (woodBox2, new Vector3 (2.195851f, 4.355f, 64.79951f), Quaternion.Euler(new Vector3(0f, 19.51711f, 0f)));
+		Network.Instantiate (woodBox2, new Vector3 (-8.672885f, 4.355f, 64.79951f), Quaternion.Euler(new Vector3(0f, -37.22809f, 0f)), 0);
+		Network.Instantiate (woodBox2, new Vector3 (2.195851f, 4.355f, 64.79951f), Quaternion.Euler(new Vector3(0f, 19.51711f, 0f)), 0);
 
-		Instantiate (woodBox1, new Vector3 (-8.521844f, 9.757f, 64.79951f), Quaternion.Euler(Vector3.zero));
-		Instantiate (woodBox1, new Vector3 (2.175817f, 9.757f, 64.79951f), Quaternion.Euler(Vector3.zero));
-		GameObject woodBox2a = Instantiate (woodBox2, new Vector3 (-3.030009f, 11.91f, 64.79951f), Quaternion.Euler(new Vector3(0f, 13.31439f, 90f))) as GameObject;
+		Network.Instantiate (woodBox1, new Vector3 (-8.521844f, 9.757f, 64.79951f), Quaternion.Euler(Vector3.zero), 0);
+		Network.Instantiate (woodBox1, new Vector3 (2.175817f, 9.757f, 64.79951f), Quaternion.Euler(Vector3.zero), 0);
+		GameObject woodBox2a = Network.Instantiate (woodBox2, new Vector3 (-3.030009f, 11.91f, 64.79951f), Quaternion.Euler(new Vector3(0f, 13.31439f, 90f)), 0) as GameObject;
 		// A 15-unit plank bridging the two box towers. The cans at y 14.09 and 17.68 stand on it.
 		woodBox2a.transform.localScale = new Vector3 (0.7124999f, 15f, 2.520283f);
 
-		Instantiate (blueCan, new Vector3 (-4.951635f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-2.017092f, y1Floor, 65), Quaternion.identity);
-		Instantiate (redCan, new Vector3 (-3.399502f, y2Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-4.951635f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-2.017092f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (redCan, new Vector3 (-3.399502f, y2Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (5.861433f, y1Floor, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (8.697757f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (7.170652f, y2Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (5.861433f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (8.697757f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (7.170652f, y2Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (-7.393644f, 14.09f, 64.8699f), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-4.350365f, 14.09f, 64.28698f), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (-3.927163f, 17.68f, 64.28698f), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-7.393644f, 14.09f, 64.8699f), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-4.350365f, 14.09f, 64.28698f), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (-3.927163f, 17.68f, 64.28698f), Quaternion.identity, 0);
 		gameController.cansInLevel = 9;
 
 		signDanger.SetActive (true);
@@ -639,15 +641,15 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level28(){
-		Instantiate (woodBox2, new Vector3 (3.522974f, 4.355f, 64.79951f), Quaternion.Euler(new Vector3(0f, 68.2657f, 0f)));
-		Instantiate (woodBox2, new Vector3 (3.44488f, 8.325f, 64.79951f), Quaternion.Euler(new Vector3(0f, 0f, 90f)));
+		Network.Instantiate (woodBox2, new Vector3 (3.522974f, 4.355f, 64.79951f), Quaternion.Euler(new Vector3(0f, 68.2657f, 0f)), 0);
+		Network.Instantiate (woodBox2, new Vector3 (3.44488f, 8.325f, 64.79951f), Quaternion.Euler(new Vector3(0f, 0f, 90f)), 0);
 
-		Instantiate (blueCan, new Vector3 (-9.292533f, y1Floor, 65), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-6.357989f, y1Floor, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (0.624908f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-9.292533f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (-6.357989f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (0.624908f, y1Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (redCan, new Vector3 (0.5980854f, 10.526f, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (6.421148f, 10.526f, 65), Quaternion.identity);
+		Network.Instantiate (redCan, new Vector3 (0.5980854f, 10.526f, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (6.421148f, 10.526f, 65), Quaternion.identity, 0);
 	
 		gameController.cansInLevel = 5;
 
@@ -656,14 +658,14 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level29(){
-		Instantiate (plane1, new Vector3 (15.030f, -8.630f, 0f), Quaternion.identity);
-		Instantiate (redCan, new Vector3 (0.3014779f, 14.118f, 70.87614f), Quaternion.identity);
-		Instantiate (redCan, new Vector3 (8.480617f, 14.118f, 70.87614f), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (0.3014779f, y1Floor, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (8.480617f, y1Floor, 65), Quaternion.identity);
+		planeObject = Instantiate (plane1, new Vector3 (15.030f, -8.630f, 0f), Quaternion.identity) as GameObject;
+		Network.Instantiate (redCan, new Vector3 (0.3014779f, 14.118f, 70.87614f), Quaternion.identity, 0);
+		Network.Instantiate (redCan, new Vector3 (8.480617f, 14.118f, 70.87614f), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (0.3014779f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (8.480617f, y1Floor, 65), Quaternion.identity, 0);
 
-		Instantiate (blueCan, new Vector3 (-7.389748f, y1Floor, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (-4.877303f, y1Floor, 65), Quaternion.identity);
+		Network.Instantiate (blueCan, new Vector3 (-7.389748f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (-4.877303f, y1Floor, 65), Quaternion.identity, 0);
 		gameController.cansInLevel = 6;
 
 		signDanger.SetActive (true);
@@ -671,12 +673,12 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		signArrow.transform.position = new Vector3 (0.06f, -1.58f, 63.44909f);
 	}
 	void Level30(){
-		Instantiate (plane1, new Vector3 (-3.660f, -11.015f, 4.600f), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (-8.48f, 11.72f, 75.8764f), Quaternion.identity);
-		Instantiate (blueCan, new Vector3 (0.4661848f, 12.212f, 78.38373f), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (-5.52f, y1Floor, 65), Quaternion.identity);
-		Instantiate (greenCan, new Vector3 (8.1f, y1Floor, 65), Quaternion.identity);
-		gameController.cansInLevel = 5;
+		planeObject = Instantiate (plane1, new Vector3 (-3.660f, -11.015f, 4.600f), Quaternion.identity) as GameObject;
+		Network.Instantiate (blueCan, new Vector3 (-8.48f, 11.72f, 75.8764f), Quaternion.identity, 0);
+		Network.Instantiate (blueCan, new Vector3 (0.4661848f, 12.212f, 78.38373f), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (-5.52f, y1Floor, 65), Quaternion.identity, 0);
+		Network.Instantiate (greenCan, new Vector3 (8.1f, y1Floor, 65), Quaternion.identity, 0);
+		gameController.cansInLevel = 4;
 
 		signDanger.SetActive (true);
 		signArrow.SetActive (true);

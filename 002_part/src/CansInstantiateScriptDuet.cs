@@ -26,6 +26,8 @@ public class CansInstantiateScriptDuet : MonoBehaviour {
 
 
 	public GameObject plane1;
+	// The plane spawned by the current stage, if any, removed when the next stage starts.
+	GameObject planeObject;
 
 	public GameControllerDuet gameController;
 	public BallImpulseControllerDuet ballImpulseController;
@@ -66,8 +68,9 @@ public class CansInstantiateScriptDuet : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Clears the previous stage and builds the next one. Instances are found by tag, so anything
-	/// spawned without the "Ball", "Shadow", "WoodBox" or "Can" tag survives into the next stage.
+	/// Clears the previous stage and builds the next one. Instances are found by tag, and the plane
+	/// by planeObject, so anything else spawned without the "Ball", "Shadow", "WoodBox" or "Can"
+	/// tag survives into the next stage.
 	/// </summary>
 	public void StartNextLevel () {
 		// Skipped on the very first call because currentLevel is still 0 and no stage has been
@@ -102,6 +105,9 @@ public class CansInstantiateScriptDuet : MonoBehaviour {
 		GameObject[] CanToDestroy;
 		CanToDestroy = GameObject.FindGameObjectsWithTag("Can");
 		foreach(GameObject CanDestroy in CanToDestroy) {	Destroy(CanDestroy);	}
+
+		// Destroy the plane, which carries none of the tags above
+		Destroy(planeObject);
 
 		// The layout is built before the ball is re-armed, so the new targets exist when the game
 		// controller asks for a ball.
@@ -2243,9 +2249,9 @@ public class CansInstantiateScriptDuet : MonoBehaviour {
 	void Level57 () {
 		gameController.isItFirsPlayerTurn = true;
 
-		// Extra scenery instance for this stage pair. It is spawned without any of the tags
-		// cleared in StartNextLevel.
-		Instantiate(plane1, new Vector3(15.03f, -8.63f, 0), Quaternion.identity);
+		// Extra scenery instance for this stage pair. It carries none of the tags cleared in
+		// StartNextLevel, so it is kept in planeObject and destroyed from there.
+		planeObject = Instantiate(plane1, new Vector3(15.03f, -8.63f, 0), Quaternion.identity) as GameObject;
 
 		//1
 		Instantiate(redCan, new Vector3(0.3014779f, 14.11422f, 70.87614f), Quaternion.identity);
@@ -2272,7 +2278,7 @@ public class CansInstantiateScriptDuet : MonoBehaviour {
 
 	void Level58 () {
 		gameController.isItFirsPlayerTurn = false;
-		Instantiate(plane1, new Vector3(15.03f, -8.63f, 0), Quaternion.identity);
+		planeObject = Instantiate(plane1, new Vector3(15.03f, -8.63f, 0), Quaternion.identity) as GameObject;
 		
 		//1
 		Instantiate(redCan, new Vector3(0.3014779f, 14.11422f, 70.87614f), Quaternion.identity);

@@ -106,8 +106,8 @@ public class GameControllerDuet : MonoBehaviour {
 	
 	// Контролюємо складні наслідуючі події
 	void FixedUpdate () {
-		// Evaluated every physics step; once the last level is empty it keeps setting gameOver and
-		// replaying the fade tween on each step.
+		// Evaluated every physics step; once the last level is empty it sets gameOver and plays the
+		// fade tween once.
 		GameOverController();
 		
 		// Робимо видимим лейбл імені гравця, який зараз відбиває
@@ -248,7 +248,7 @@ public class GameControllerDuet : MonoBehaviour {
 	// Кінець гри, перехід у меню GameOver
 	void GameOverController()
 	{
-		if (isItLastLvl && cansInLevel == 0) {
+		if (isItLastLvl && cansInLevel == 0 && startFade) {
 			NGUITools.SetActive(multiplBlock_1Player, false);
 			NGUITools.SetActive(multiplBlock_2Player, false);
 			gameOver = true;

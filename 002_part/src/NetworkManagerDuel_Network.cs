@@ -77,6 +77,8 @@ public class NetworkManagerDuel_Network : MonoBehaviour {
 	/// </summary>
 	public bool 					doneTesting 		= true;
 	private string 					shouldEnableNatMessage	= string.Empty;
+	// When a forced NAT punchthrough test on a blocked public IP gives up.
+	private float					timerr;
 	
 	
 //Vars for connection and creating servers
@@ -166,7 +168,6 @@ public class NetworkManagerDuel_Network : MonoBehaviour {
 	{
 		// Start/Poll the connection test, report the results in a label and 
 		// react to the results accordingly
-		float timerr = Time.time;
 		connectionTestResult = Network.TestConnection();
 		
 		switch (connectionTestResult)

@@ -23,11 +23,11 @@ public class ServerBtnItem : MonoBehaviour {
 		metworkManager.choosedServerNumber 	= serverNumber;
 		gameManager.joinToServerBtn.isEnabled 	= true;
 		
-		GetComponent<UIButton>().defaultColor = new Color(54, 255, 56, 160);
 		GameObject[] allBtnItems = GameObject.FindGameObjectsWithTag("ServerItemsBtns");
 		foreach (GameObject item in allBtnItems)
 		{
-			item.GetComponent<UIButton>().defaultColor = new Color(255, 255, 255, 109);
+			item.GetComponent<UIButton>().defaultColor = new Color(1f, 1f, 1f, 109f / 255f);
 		}
+		GetComponent<UIButton>().defaultColor = new Color(54f / 255f, 1f, 56f / 255f, 160f / 255f);
 	}
 }
