@@ -45,7 +45,10 @@ public class DuelTests
         play.Do("peer host Friend", "peer host Locked secret", "click JoinToGameBtn", "wait 1", "click RefreshServersBtn");
         Assert.Equal("Friend", Play.Find<UILabel>("ServerName").text);
         Assert.False(Play.Find<UIButton>("JoinToServerBtn").isEnabled);
-        play.Do("click 1", "click JoinToServerBtn", "wait 0.1");
+        play.Do("click 0", "click 1");
+        Assert.Equal(new Color(54f / 255f, 1f, 56f / 255f, 160f / 255f), Play.Find<UIButton>("1").defaultColor);
+        Assert.Equal(new Color(1f, 1f, 1f, 109f / 255f), Play.Find<UIButton>("0").defaultColor);
+        play.Do("click JoinToServerBtn", "wait 0.1");
         Assert.StartsWith("Error: InvalidPassword", Play.Find<UILabel>("ErrorTextClient").text);
         Assert.StartsWith("Error: InvalidPassword", Play.Any<UILabel>("ErrorTextServer").text);
         Assert.False(Network.isClient);
@@ -66,6 +69,7 @@ public class DuelTests
         Assert.True(Game().enabled && Play.Find<CansInstantiateScriptDuel>("Main Camera").enabled);
         Assert.Equal(2, Moves.Cans());
         Assert.False(Marker(1));
+        Assert.DoesNotContain("exception", play.Do("press 10 1900", "release 10 1900"));
         play.Throw();
         Assert.True(GameObject.FindWithTag("Ball").rigidbody.velocity.z > 50);
         Assert.Equal(4, Game().countOfShootings);
@@ -100,6 +104,21 @@ public class DuelTests
         Assert.Contains("scene GameOverDuel", play.Do("rest", "wait 2.5"));
         Assert.Equal(0, PlayerPrefs.GetInt("CurrentScore"));
         Assert.Contains("scene TinShotDuel", play.Do("click ReloadBtn", "wait 1"));
+    }
+
+    [Fact]
+    public void LateLevelsCanBeClearedAndLeaveNoPlaneBehind()
+    {
+        var play = Server();
+        foreach (int level in new[] { 22, 25, 30 })
+        {
+            Play.Find<CansInstantiateScriptDuel>("Main Camera").Set("currentLevel", level - 1);
+            play.Do("click NextLevelBtn");
+            play.ClearLevel(Area);
+            play.Do("wait 2");
+            Assert.True(Moves.Cans() > 0, "the level after " + level + " is built");
+        }
+        Assert.DoesNotContain(GameObject.FindObjectsInScene(), go => go.name == "WoodPlane1(Clone)");
     }
 
     [Fact]

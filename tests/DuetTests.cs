@@ -21,6 +21,7 @@ public class DuetTests
     {
         var play = Play.In("MainMenu");
         Assert.Contains("scene TinShotDuet", play.Do("click DuetBtn", "click PlayDuetBtn", "wait 0.1"));
+        Assert.DoesNotContain("exception", play.Do("press 10 1900", "release 10 1900"));
         play.Throw();
         Assert.True(GameObject.FindWithTag("Ball").rigidbody.velocity.z > 50);
         play.Do("hit " + Moves.BallName() + " CanBlue(Clone)", "hit CanBlue(Clone) " + Area);
@@ -35,6 +36,10 @@ public class DuetTests
         play.Throw();
         play.Do("hit CanBlue(Clone) " + Area);
         Assert.Equal(1, Game().hitedCansCount_2Player);
+        // A ball that has rolled up to the cans, held long and let go far to the side, still gets an arc.
+        GameObject.FindWithTag("Ball").transform.position = new Vector3(6, 2.5f, 60);
+        play.Do("press " + Moves.BallName(), "wait 0.8", "release 0 960");
+        Assert.False(float.IsNaN(GameObject.FindWithTag("Ball").rigidbody.velocity.y));
         NextStage(play);
         Assert.Equal("2", Play.Find<UILabel>("LvlNumLbl").text);
         Assert.True(Game().isItFirsPlayerTurn);
@@ -74,8 +79,10 @@ public class DuetTests
     {
         var play = Play.In("MainMenu");
         play.Do("click PlayWithBotBtn", "wait 0.6", "type Player1NameInput Ann", "load TinShotDuet", "wait 0.1");
-        Play.Find<CansInstantiateScriptDuet>("Main Camera").currentLevel = 59;
+        Play.Find<CansInstantiateScriptDuet>("Main Camera").currentLevel = 56;
         play.Do("hit CanBlue(Clone) " + Area);
+        for (int stage = 57; stage <= 59; stage++) NextStage(play);
+        Assert.DoesNotContain(GameObject.FindObjectsInScene(), go => go.name == "WoodPlane1(Clone)");
         NextStage(play);
         Assert.True(Game().isItLastLvl);
         play.ClearLevel(Area);
