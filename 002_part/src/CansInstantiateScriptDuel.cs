@@ -345,7 +345,7 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 	}
 
 	void Level10(){
-		// Boxes from here on are spawned over the network too, so that clients get them.
+		// Boxes of layouts 10 to 30 are spawned over the network too, so that clients get them.
 		GameObject woodBox2a = Network.Instantiate (woodBox2, new Vector3 (0f, 4.3505f, 65), Quaternion.Euler(new Vector3 (0f, -71.70544f, 0f)), 0) as GameObject;
 		BoxCollider woodBox2aCol = woodBox2a.GetComponent<BoxCollider> ();
 		// Widens the collider along X to 2 units while keeping its Y and Z size, so the box above
