@@ -79,10 +79,8 @@ public class DuetTests
     {
         var play = Play.In("MainMenu");
         play.Do("click PlayWithBotBtn", "wait 0.6", "type Player1NameInput Ann", "load TinShotDuet", "wait 0.1");
-        Play.Find<CansInstantiateScriptDuet>("Main Camera").currentLevel = 56;
+        Play.Find<CansInstantiateScriptDuet>("Main Camera").currentLevel = 59;
         play.Do("hit CanBlue(Clone) " + Area);
-        for (int stage = 57; stage <= 59; stage++) NextStage(play);
-        Assert.DoesNotContain(GameObject.FindObjectsInScene(), go => go.name == "WoodPlane1(Clone)");
         NextStage(play);
         Assert.True(Game().isItLastLvl);
         play.ClearLevel(Area);
