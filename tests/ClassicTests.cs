@@ -1,4 +1,4 @@
-// Job 12: the classic game, and the rules it rests on.
+// The classic game, and the rules it rests on.
 using UnityEngine;
 using Xunit;
 

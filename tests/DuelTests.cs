@@ -1,4 +1,4 @@
-// Jobs 16 and 17: the network lobby and the duel on the server, and the rules they rest on.
+// The network lobby and the duel on the server, and the rules they rest on.
 using UnityEngine;
 using Xunit;
 

@@ -1,4 +1,4 @@
-// Jobs 13 to 15: the duet on one device, the bot match and their results, and the rules they rest on.
+// The duet on one device, the bot match and their results, and the rules they rest on.
 using System.Globalization;
 using System.Text.RegularExpressions;
 using UnityEngine;

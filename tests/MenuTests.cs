@@ -1,4 +1,4 @@
-// Jobs 1 to 11: the intro, ads, the back key, push, and the main menu.
+// The intro, ads, the back key, push, and the main menu.
 using System.IO;
 using UnityEngine;
 using Xunit;
