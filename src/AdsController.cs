@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class AdsController : MonoBehaviour {
-    private const string MY_BANNERS_Ad_UNIT_ID = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
+    private const string BANNER_AD_UNIT_ID = "ca-app-pub-XXXXXXXXXXXXXXXX/XXXXXXXXXX";
     private const string INTERSTISIALS_ID = "ca-app-pub-XXXXXXXXXXXXXXXX/YYYYYYYYYY";
     private GoogleMobileAdBanner banner;
 
