@@ -102,11 +102,10 @@ public class BallImpulseControllerDuet : MonoBehaviour
 	private Vector3 BallisticVelLess25()
 	{
 		Vector3 To = posFingerUp -  touchedBallPos;
-		// Fixed speed 90 along the line from ball to release point, raised 1.4 on y. angleLess25
-		// holds a speed, not an angle.
+		// Fixed speed 90 along the line from ball to release point, raised 1.4 on y.
 		To.y += 1.4f;
-		float angleLess25 = 90f;
-		return To.normalized * angleLess25;
+		float shootForce = 90f;
+		return To.normalized * shootForce;
 	}
 	
 	private Vector3 BallisticVelMore25(float angle)

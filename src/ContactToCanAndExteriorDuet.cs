@@ -17,14 +17,14 @@ public class ContactToCanAndExteriorDuet : MonoBehaviour {
 			if (gameObject.tag == "Can") {
 				// Random.Range with int bounds excludes the upper bound, so this yields 0, 1 or 2
 				// and one of the three clips always plays.
-				int HitCanSoungRanValue = Random.Range(0, 3);
-				if(HitCanSoungRanValue == 0) {
+				int hitCanSoundRanValue = Random.Range(0, 3);
+				if(hitCanSoundRanValue == 0) {
 					GetComponent<AudioSource>().PlayOneShot(hitCanSound1);
 				}
-				else if (HitCanSoungRanValue == 1) {
+				else if (hitCanSoundRanValue == 1) {
 					GetComponent<AudioSource>().PlayOneShot(hitCanSound2);
 				}
-				else if(HitCanSoungRanValue == 2) {
+				else if(hitCanSoundRanValue == 2) {
 					GetComponent<AudioSource>().PlayOneShot(hitCanSound3);
 				}
 				

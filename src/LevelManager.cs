@@ -536,8 +536,8 @@ public class LevelManager : MonoBehaviour
 		// group's flag is set, later levels in that group skip the roll.
 		if (_1_InterstitialShowComplete == false)
 		{
-			int i1 = UnityEngine.Random.Range(0, 6);
-			if ((i1 == 1 || i1 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				// SendMessage calls ShowInterstitial by name on the ad controller. Renaming that
 				// method breaks this call without a compile error.
@@ -570,8 +570,8 @@ public class LevelManager : MonoBehaviour
 		startInstBall = true;
 		if (_1_InterstitialShowComplete == false)
 		{
-			int i2 = UnityEngine.Random.Range(0, 6);
-			if ((i2 == 1 || i2 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_1_InterstitialShowComplete = true;
@@ -602,8 +602,8 @@ public class LevelManager : MonoBehaviour
 		startInstBall = true;
 		if (_1_InterstitialShowComplete == false)
 		{
-			int i3 = UnityEngine.Random.Range(0, 6);
-			if ((i3 == 1 || i3 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_1_InterstitialShowComplete = true;
@@ -686,8 +686,8 @@ public class LevelManager : MonoBehaviour
 		startInstBall = true;
 		if (_2_InterstitialShowComplete == false)
 		{
-			int i4 = UnityEngine.Random.Range(0, 6);
-			if ((i4 == 1 || i4 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_2_InterstitialShowComplete = true;
@@ -717,8 +717,8 @@ public class LevelManager : MonoBehaviour
 		startInstBall = true;
 		if (_2_InterstitialShowComplete == false)
 		{
-			int i5 = UnityEngine.Random.Range(0, 6);
-			if ((i5 == 1 || i5 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_2_InterstitialShowComplete = true;
@@ -748,8 +748,8 @@ public class LevelManager : MonoBehaviour
 		startInstBall = true;
 		if (_2_InterstitialShowComplete == false)
 		{
-			int i6 = UnityEngine.Random.Range(0, 6);
-			if ((i6 == 1 || i6 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_2_InterstitialShowComplete = true;
@@ -808,8 +808,8 @@ public class LevelManager : MonoBehaviour
 		startInstBall = true;
 		if (_3_InterstitialShowComplete == false)
 		{
-			int i7 = UnityEngine.Random.Range(0, 6);
-			if ((i7 == 1 || i7 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_3_InterstitialShowComplete = true;
@@ -850,8 +850,8 @@ public class LevelManager : MonoBehaviour
 		Invoke ("SetAsNonKinematic", 1);
 		if (_3_InterstitialShowComplete == false)
 		{
-			int i8 = UnityEngine.Random.Range(0, 6);
-			if ((i8 == 1 || i8 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_3_InterstitialShowComplete = true;
@@ -878,8 +878,8 @@ public class LevelManager : MonoBehaviour
 		startInstBall = true;
 		if (_3_InterstitialShowComplete == false)
 		{
-			int i9 = UnityEngine.Random.Range(0, 6);
-			if ((i9 == 1 || i9 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_3_InterstitialShowComplete = true;
@@ -951,8 +951,8 @@ public class LevelManager : MonoBehaviour
 		startInstBall = true;
 		if (_4_InterstitialShowComplete == false)
 		{
-			int i10 = UnityEngine.Random.Range(0, 6);
-			if ((i10 == 1 || i10 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_4_InterstitialShowComplete = true;
@@ -979,8 +979,8 @@ public class LevelManager : MonoBehaviour
 		startInstBall = true;
 		if (_4_InterstitialShowComplete == false)
 		{
-			int i11 = UnityEngine.Random.Range(0, 6);
-			if ((i11 == 1 || i11 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_4_InterstitialShowComplete = true;
@@ -1011,8 +1011,8 @@ public class LevelManager : MonoBehaviour
 		startInstBall = true;
 		if (_4_InterstitialShowComplete == false)
 		{
-			int i12 = UnityEngine.Random.Range(0, 6);
-			if ((i12 == 1 || i12 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_4_InterstitialShowComplete = true;
@@ -1109,8 +1109,8 @@ public class LevelManager : MonoBehaviour
 		Invoke ("SetAsNonKinematic", 1);
 		if (_5_InterstitialShowComplete == false)
 		{
-			int i13 = UnityEngine.Random.Range(0, 6);
-			if ((i13 == 1 || i13 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_5_InterstitialShowComplete = true;
@@ -1150,8 +1150,8 @@ public class LevelManager : MonoBehaviour
 		Invoke ("SetAsNonKinematic", 1);
 		if (_5_InterstitialShowComplete == false)
 		{
-			int i14 = UnityEngine.Random.Range(0, 6);
-			if ((i14 == 1 || i14 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_5_InterstitialShowComplete = true;
@@ -1200,8 +1200,8 @@ public class LevelManager : MonoBehaviour
 		Invoke ("SetAsNonKinematic", 1);
 		if (_5_InterstitialShowComplete == false)
 		{
-			int i15 = UnityEngine.Random.Range(0, 6);
-			if ((i15 == 1 || i15 == 4))
+			int adsRandomizer = UnityEngine.Random.Range(0, 6);
+			if (adsRandomizer == 1 || adsRandomizer == 4)
 			{
 				adsController.SendMessage("ShowInterstitial");
 				_5_InterstitialShowComplete = true;

@@ -78,7 +78,7 @@ public class NetworkManagerDuel_Network : MonoBehaviour {
 	public bool 					doneTesting 		= true;
 	private string 					shouldEnableNatMessage	= string.Empty;
 	// When a forced NAT punchthrough test on a blocked public IP gives up.
-	private float					timerr;
+	private float					natTestGiveUpTime;
 	
 	
 //Vars for connection and creating servers
@@ -202,10 +202,10 @@ public class NetworkManagerDuel_Network : MonoBehaviour {
 				connectionTestResult = Network.TestConnectionNAT();
 				probingPublicIP = true;
 				testMessage.text = "Testing if blocked public IP can be circumvented";
-				timerr = Time.time + 10;
+				natTestGiveUpTime = Time.time + 10;
 			}
 			// NAT punchthrough test was performed but we still get blocked
-			else if (Time.time > timerr)
+			else if (Time.time > natTestGiveUpTime)
 			{
 				probingPublicIP = false; 		// reset
 				useNat = true;

@@ -31,16 +31,16 @@ public class OpenRivalSubMenuBtn : MonoBehaviour
         if (PlayerPrefs.HasKey("SelectedPlayer2Avatar"))
             botRevalSubMenuController.avatar2Player.spriteName = PlayerPrefs.GetString("SelectedPlayer2Avatar");
             
-        // Invoke finds the method by its name string, so renaming _OpenDuetSubMenu breaks this
+        // Invoke finds the method by its name string, so renaming _OpenRivalSubMenu breaks this
         // silently. The sound plays at once, while the panel opens 0.5 s later.
-        Invoke("_OpenDuetSubMenu", 0.5f);
+        Invoke("_OpenRivalSubMenu", 0.5f);
         audio.PlayOneShot(tapSound);
     }
 
     /// <summary>
     /// Метод открывающий панель меню соревнований с ботом на сцене MainMenu.
     /// </summary>
-    void _OpenDuetSubMenu()
+    void _OpenRivalSubMenu()
     {
         NGUITools.SetActive(rivalSubMeuPanelGO, true);
     }

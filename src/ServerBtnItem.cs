@@ -9,18 +9,18 @@ public class ServerBtnItem : MonoBehaviour {
 	
 	
 	GameManagerDuel_Network 	gameManager;
-	NetworkManagerDuel_Network 	metworkManager;
+	NetworkManagerDuel_Network 	networkManager;
 	
 	void Start()
 	{
 		// GameManagerDuel_Network.Instance must already be set when this Start runs.
 		gameManager 	= GameManagerDuel_Network.Instance;
-		metworkManager 	= GameManagerDuel_Network.Instance.GetComponent<NetworkManagerDuel_Network>();
+		networkManager 	= GameManagerDuel_Network.Instance.GetComponent<NetworkManagerDuel_Network>();
 	}
 	
 	public void ChooseServerBtn()
 	{
-		metworkManager.choosedServerNumber 	= serverNumber;
+		networkManager.choosedServerNumber 	= serverNumber;
 		gameManager.joinToServerBtn.isEnabled 	= true;
 		
 		GameObject[] allBtnItems = GameObject.FindGameObjectsWithTag("ServerItemsBtns");
