@@ -159,9 +159,8 @@ public class BallImpulseControllerDuel : MonoBehaviour
 					
 					if(isItBall == true)
 					{
-						//Буфферное присвоение места первого нажатия
-						Vector3 posToUp = hit.collider.gameObject.transform.position;
-						touchedBallPos = posToUp;	
+						//Присвоение места первого нажатия
+						touchedBallPos = hit.collider.gameObject.transform.position;
 					}
 
 					else if(isItBall == false)

@@ -158,9 +158,8 @@ public class BallImpulseControllerDuet : MonoBehaviour
 					
 					if(isItBall == true)
 					{
-						//Буфферное присвоение места первого нажатия
-						Vector3 posToUp = hit.collider.gameObject.transform.position;
-						touchedBallPos = posToUp;	
+						//Присвоение места первого нажатия
+						touchedBallPos = hit.collider.gameObject.transform.position;
 					}
 
 					else if(isItBall == false)

@@ -196,9 +196,9 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 		// including peers that join later, so all copies share one name. The -90 degree Y rotation
 		// used here differs from the identity rotation in the later levels.
 		GameObject can1a = Network.Instantiate (blueCan, new Vector3 (0f, y1Floor, 65), Quaternion.Euler(new Vector3(0f, -90f, 0f)), 0) as GameObject;
-		can1a.networkView.RPC("SetObjectName", RPCMode.AllBuffered, new object[] { can1a.name + "_NET" });
+		can1a.networkView.RPC("SetObjectName", RPCMode.AllBuffered, can1a.name + "_NET");
 		GameObject can1 = Network.Instantiate (blueCan, new Vector3 (0.5f, y2Floor, 65), Quaternion.Euler(new Vector3(0f, -90f, 0f)), 0) as GameObject;
-		can1.networkView.RPC("SetObjectName", RPCMode.AllBuffered, new object[] { can1.name + "_NET" });
+		can1.networkView.RPC("SetObjectName", RPCMode.AllBuffered, can1.name + "_NET");
 		// cansInLevel is the number of targets that must fall, and here it matches the two cans
 		// spawned. In other levels it can differ from the visible count, for example level 5 where
 		// a red can is included.
@@ -212,12 +212,12 @@ public class CansInstantiateScriptDuel : MonoBehaviour {
 	}
 	void Level02(){
 		GameObject can2a = Network.Instantiate (blueCan, new Vector3 (-1.5f, y1Floor, 65), Quaternion.Euler(new Vector3(0f, -90f, 0f)), 0) as GameObject;
-		can2a.networkView.RPC("SetObjectName", RPCMode.AllBuffered, new object[] { can2a.name + "_NET" });
+		can2a.networkView.RPC("SetObjectName", RPCMode.AllBuffered, can2a.name + "_NET");
 		GameObject can2b = Network.Instantiate (blueCan, new Vector3 (1.5f, y1Floor, 65), Quaternion.Euler(new Vector3(0f, -90f, 0f)), 0) as GameObject;
-		can2b.networkView.RPC("SetObjectName", RPCMode.AllBuffered, new object[] { can2b.name + "_NET" });
+		can2b.networkView.RPC("SetObjectName", RPCMode.AllBuffered, can2b.name + "_NET");
 
 		GameObject can2Up = Network.Instantiate (blueCan, new Vector3 (0f, y2Floor, 65), Quaternion.Euler(new Vector3(0f, -90f, 0f)), 0) as GameObject;
-		can2Up.networkView.RPC("SetObjectName", RPCMode.AllBuffered, new object[] { can2Up.name + "_NET" });
+		can2Up.networkView.RPC("SetObjectName", RPCMode.AllBuffered, can2Up.name + "_NET");
 		gameController.cansInLevel = 3;
 
 		signDanger.SetActive (false);

@@ -64,8 +64,8 @@ public class GameControllerDuet : MonoBehaviour {
 		// shortened too.
 		Time.timeScale = 1.7f;
 		Application.targetFrameRate = 40;
-		// -1 equals SleepTimeout.NeverSleep and keeps the screen awake during play.
-		Screen.sleepTimeout = -1;
+		// Keeps the screen awake during play.
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		// Bot mode comes only from the scene name, so renaming the scene silently switches to
 		// two-player mode.
 		if(Application.loadedLevelName == "TinShotBotRival") {

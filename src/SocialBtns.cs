@@ -39,7 +39,7 @@ public class SocialBtns : MonoBehaviour {
 	
 	public void RateUsBtn()
 	{
-		AndroidRateUsPopUp popUp = AndroidRateUsPopUp.Create("Rate Us", rateText, rateUrl);	
+		AndroidRateUsPopUp.Create("Rate Us", rateText, rateUrl);	
 	}
 	
 	IEnumerator PostToTwitter(){
