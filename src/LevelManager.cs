@@ -84,16 +84,15 @@ public class LevelManager : MonoBehaviour
 		adsController = GameObject.Find("AdsController");
 	}
 	/// <summary>
-	/// Polled from Update. Nothing happens while cans remain. Once cansInLevel is 0, the
-	/// scene-specific branch may advance currentLevel, and the lower block then either builds the
-	/// next level or respawns a missing ball.
+	/// Polled from Update. Once cansInLevel is 0, the scene-specific branch may advance
+	/// currentLevel. The lower block then either builds the next level or respawns a missing ball.
 	/// </summary>
 	public virtual void StartNextLevel ()
 	{
-		// This if has no braces, so it covers everything down to the end of the method. While any
-		// can is left, even the ball respawn below is skipped.
+		// This if has no braces, so it covers only the if/else right below it. The build and the
+		// ball respawn after it run on every frame, with cans left or not.
 		if (cansInLevel == 0)
-			if ((UnityEngine.Application.loadedLevelName == "GameOverMenuClassic"))
+			if (Application.loadedLevelName == "GameOverMenuClassic")
 			{
 				// Both arms activate the same screen. The first call additionally clears
 				// isItFirstLvl.
@@ -109,7 +108,7 @@ public class LevelManager : MonoBehaviour
 				// Advancing depends on an outside PlayerPrefs key equal to 1. Any other value,
 				// including an unset key (read as 0), leaves the player on the current level with
 				// no cans.
-				if ((PlayerPrefs.GetInt("StartNextLevel") == 1))
+				if (PlayerPrefs.GetInt("StartNextLevel") == 1)
 				{
 					// currentLevel is raised before CansInstantiate runs. Starting from 0, the
 					// first build is therefore level 1.
@@ -122,7 +121,7 @@ public class LevelManager : MonoBehaviour
 			}
 			else
 			{
-				if ((UnityEngine.Application.loadedLevelName == "TinShotClassic"))
+				if (Application.loadedLevelName == "TinShotClassic")
 				{
 					if (isItFirstLvl)
 					{
@@ -133,7 +132,7 @@ public class LevelManager : MonoBehaviour
 					{
 						blackScrGameOver.SetActive(true);
 					}
-					if ((PlayerPrefs.GetInt("StartNextLevel") == 1))
+					if (PlayerPrefs.GetInt("StartNextLevel") == 1)
 					{
 						// Guards against adding the bonus shot on every frame while cansInLevel
 						// stays 0. Only the next LevelNN call re-arms it.
@@ -150,7 +149,7 @@ public class LevelManager : MonoBehaviour
 			}
 			// Both conditions are needed. startNextLevel alone could be left true while the pref
 			// is off. The pref alone would rebuild the level on every frame.
-			if ((startNextLevel && (PlayerPrefs.GetInt("StartNextLevel") == 1)))
+			if (startNextLevel && PlayerPrefs.GetInt("StartNextLevel") == 1)
 			{
 				// The old ball and its shadow objects are removed before the new cans appear, so
 				// they cannot hit the fresh stack. Destroy takes effect at the end of the frame.
@@ -162,9 +161,9 @@ public class LevelManager : MonoBehaviour
 					Destroy(_shadowBalls[i]);
 				}
 				CansInstantiate();
-				// countOfShootings + 1 > 1 is the same as countOfShootings > 0. With shots left, a
-				// normal ball is spawned; with none left, the last ball is spawned instead.
-				if ((startInstBall && ((ImpulseAndAngleController.countOfShootings + 1) > 1)))
+				// With shots left, a normal ball is spawned; with none left, the last ball is spawned
+				// instead.
+				if (startInstBall && ImpulseAndAngleController.countOfShootings > 0)
 				{
 					CanDestroyTrigger.BallInstantiate();
 					thereIsBall = true;
@@ -172,7 +171,7 @@ public class LevelManager : MonoBehaviour
 					// and never again on later frames.
 					startInstBall = false;
 				}
-				else if ((startInstBall && ((ImpulseAndAngleController.countOfShootings + 1) <= 1)))
+				else if (startInstBall && ImpulseAndAngleController.countOfShootings <= 0)
 				{
 					CanDestroyTrigger.LastBallInstantiate();
 					thereIsBall = true;
@@ -186,20 +185,20 @@ public class LevelManager : MonoBehaviour
 			else
 			{
 				// Respawns a ball only when no level is being built, the game is not over, and no
-				// ball exists. This still runs only while cansInLevel is 0.
-				if (((! startNextLevel && ! GameOverScript.gameOver) && ! thereIsBall))
+				// ball exists.
+				if (!startNextLevel && !GameOverScript.gameOver && !thereIsBall)
 				{
-					if (((ImpulseAndAngleController.countOfShootings + 1) > 1))
+					if (ImpulseAndAngleController.countOfShootings > 0)
 					{
 						CanDestroyTrigger.BallInstantiate();
 						thereIsBall = true;
 					}
-					else if (((ImpulseAndAngleController.countOfShootings + 1) <= 1))
+					else if (ImpulseAndAngleController.countOfShootings <= 0)
 					{
 						// Outside the game-over menu scene, the last ball waits until CanMovingDef
 						// reports the cans have stopped moving. In that scene it is spawned at
 						// once.
-						if (UnityEngine.Application.loadedLevelName != "GameOverMenuClassic")
+						if (Application.loadedLevelName != "GameOverMenuClassic")
 						{
 							if (!CanMovingDef.isMovinCans)
 							{
@@ -451,7 +450,7 @@ public class LevelManager : MonoBehaviour
 	{
 		foreach (GameObject tmpObject in lvlObjects)
 		{
-			(tmpObject.GetComponent (typeof(Rigidbody)) as Rigidbody).isKinematic = false;
+			tmpObject.GetComponent<Rigidbody>().isKinematic = false;
 		}
 	}
 	/// <summary>
@@ -1125,9 +1124,9 @@ public class LevelManager : MonoBehaviour
 		woodBox2One.rigidbody.isKinematic = true;
 		// BoxCollider.size returns a Vector3 struct. The copy has to be edited and then assigned
 		// back, or the collider would not change.
-		var _vectr3_o = (woodBox2One.GetComponent(typeof(BoxCollider)) as BoxCollider).size;
-		_vectr3_o.x = 2;
-		(woodBox2One.GetComponent(typeof(BoxCollider)) as BoxCollider).size = _vectr3_o;
+		var colliderSize = woodBox2One.GetComponent<BoxCollider>().size;
+		colliderSize.x = 2;
+		woodBox2One.GetComponent<BoxCollider>().size = colliderSize;
 		var woodBox2Two = (GameObject)Instantiate (woodBox2, new Vector3(0, 8.291218f, 65), Quaternion.Euler(new Vector3(-0.3852844f, 13.58284f, 91.59428f)));
 		woodBox2Two.rigidbody.isKinematic = true;
 		var greenCanFloor1One = (GameObject)Instantiate (greenCan, new Vector3(-2.5f, 10.4145f, 65), Quaternion.identity);
