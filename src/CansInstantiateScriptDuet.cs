@@ -2303,43 +2303,43 @@ public class CansInstantiateScriptDuet : MonoBehaviour {
 	void Level59 () {
 		gameController.isItFirsPlayerTurn = true;
 
-		GameObject _1 = Instantiate(woodBox1, new Vector3(-3.327095f, 3.21853f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_1.GetComponent<Rigidbody>().isKinematic = true;
+		GameObject box1 = Instantiate(woodBox1, new Vector3(-3.327095f, 3.21853f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box1.GetComponent<Rigidbody>().isKinematic = true;
 		// Pillars and planks get per-object scales so the three tiers fit. Each tier's vertical
 		// posts share one scale, and each tier's plank has its own length.
-		_1.transform.localScale = new Vector3(0.7108302f, 4.924632f, 2.507608f);
+		box1.transform.localScale = new Vector3(0.7108302f, 4.924632f, 2.507608f);
 
-		GameObject _2 = Instantiate(woodBox1, new Vector3(3.322443f, 3.218633f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_2.GetComponent<Rigidbody>().isKinematic = true;
-		_2.transform.localScale = new Vector3(0.7108302f, 4.924632f, 2.507608f);
+		GameObject box2 = Instantiate(woodBox1, new Vector3(3.322443f, 3.218633f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box2.GetComponent<Rigidbody>().isKinematic = true;
+		box2.transform.localScale = new Vector3(0.7108302f, 4.924632f, 2.507608f);
 
-		GameObject _3 = Instantiate(woodBox2, new Vector3(-0.02523259f, 6.014356f, 64.49089f), Quaternion.Euler(new Vector3(0, -2.13031f, 90))) as GameObject;
-		_3.GetComponent<Rigidbody>().isKinematic = true;
-		_3.transform.localScale = new Vector3(0.7124999f, 7.2f, 2.520283f);
+		GameObject box3 = Instantiate(woodBox2, new Vector3(-0.02523259f, 6.014356f, 64.49089f), Quaternion.Euler(new Vector3(0, -2.13031f, 90))) as GameObject;
+		box3.GetComponent<Rigidbody>().isKinematic = true;
+		box3.transform.localScale = new Vector3(0.7124999f, 7.2f, 2.520283f);
 
-		GameObject _4 = Instantiate(woodBox1, new Vector3(-3.327095f, 8.502458f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_4.GetComponent<Rigidbody>().isKinematic = true;
-		_4.transform.localScale = new Vector3(0.7108302f, 4.309052f, 2.507608f);
+		GameObject box4 = Instantiate(woodBox1, new Vector3(-3.327095f, 8.502458f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box4.GetComponent<Rigidbody>().isKinematic = true;
+		box4.transform.localScale = new Vector3(0.7108302f, 4.309052f, 2.507608f);
 
-		GameObject _5 = Instantiate(woodBox1, new Vector3(3.322443f, 8.496761f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_5.GetComponent<Rigidbody>().isKinematic = true;
-		_5.transform.localScale = new Vector3(0.7108302f, 4.309052f, 2.507608f);
+		GameObject box5 = Instantiate(woodBox1, new Vector3(3.322443f, 8.496761f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box5.GetComponent<Rigidbody>().isKinematic = true;
+		box5.transform.localScale = new Vector3(0.7108302f, 4.309052f, 2.507608f);
 
-		GameObject _6 = Instantiate(woodBox2, new Vector3(0.007727329f, 10.98775f, 64.20843f), Quaternion.Euler(new Vector3(0, 1.195847f, 90))) as GameObject;
-		_6.GetComponent<Rigidbody>().isKinematic = true;
-		_6.transform.localScale = new Vector3(0.7124999f, 15f, 2.520283f);
+		GameObject box6 = Instantiate(woodBox2, new Vector3(0.007727329f, 10.98775f, 64.20843f), Quaternion.Euler(new Vector3(0, 1.195847f, 90))) as GameObject;
+		box6.GetComponent<Rigidbody>().isKinematic = true;
+		box6.transform.localScale = new Vector3(0.7124999f, 15f, 2.520283f);
 
-		GameObject _7 = Instantiate(woodBox1, new Vector3(-5.25011f, 13.41836f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_7.GetComponent<Rigidbody>().isKinematic = true;
-		_7.transform.localScale = new Vector3(0.7108302f, 4.185937f, 2.507608f);
+		GameObject box7 = Instantiate(woodBox1, new Vector3(-5.25011f, 13.41836f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box7.GetComponent<Rigidbody>().isKinematic = true;
+		box7.transform.localScale = new Vector3(0.7108302f, 4.185937f, 2.507608f);
 
-		GameObject _8 = Instantiate(woodBox1, new Vector3(5.06355f, 13.40552f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_8.GetComponent<Rigidbody>().isKinematic = true;
-		_8.transform.localScale = new Vector3(0.7108302f, 4.185937f, 2.507608f);
+		GameObject box8 = Instantiate(woodBox1, new Vector3(5.06355f, 13.40552f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box8.GetComponent<Rigidbody>().isKinematic = true;
+		box8.transform.localScale = new Vector3(0.7108302f, 4.185937f, 2.507608f);
 
-		GameObject _9 = Instantiate(woodBox2, new Vector3(0.007726759f, 15.84343f, 64.20843f), Quaternion.Euler(new Vector3(0, 1.195847f, 90))) as GameObject;
-		_9.GetComponent<Rigidbody>().isKinematic = true;
-		_9.transform.localScale = new Vector3(0.7124999f, 15f, 2.520283f);
+		GameObject box9 = Instantiate(woodBox2, new Vector3(0.007726759f, 15.84343f, 64.20843f), Quaternion.Euler(new Vector3(0, 1.195847f, 90))) as GameObject;
+		box9.GetComponent<Rigidbody>().isKinematic = true;
+		box9.transform.localScale = new Vector3(0.7124999f, 15f, 2.520283f);
 
 		// Each can rests on a plank or on the ground between two pillars.
 		GameObject can1 = Instantiate(blueCan, new Vector3(0, 2.551323f, 65), Quaternion.Euler(new Vector3(0, -90, 0))) as GameObject;
@@ -2368,15 +2368,15 @@ public class CansInstantiateScriptDuet : MonoBehaviour {
 		topLvlPlayerNameCtrl.SetNewLvlNum(30);
 
 		lvlObjects.Clear();
-		lvlObjects.Add(_1);
-		lvlObjects.Add(_2);
-		lvlObjects.Add(_3);
-		lvlObjects.Add(_4);
-		lvlObjects.Add(_5);
-		lvlObjects.Add(_6);
-		lvlObjects.Add(_7);
-		lvlObjects.Add(_8);
-		lvlObjects.Add(_9);
+		lvlObjects.Add(box1);
+		lvlObjects.Add(box2);
+		lvlObjects.Add(box3);
+		lvlObjects.Add(box4);
+		lvlObjects.Add(box5);
+		lvlObjects.Add(box6);
+		lvlObjects.Add(box7);
+		lvlObjects.Add(box8);
+		lvlObjects.Add(box9);
 		lvlObjects.Add(can1);
 		lvlObjects.Add(can2);
 		lvlObjects.Add(can3);
@@ -2389,41 +2389,41 @@ public class CansInstantiateScriptDuet : MonoBehaviour {
 	void Level60 () {
 		gameController.isItFirsPlayerTurn = false;
 
-		GameObject _1 = Instantiate(woodBox1, new Vector3(-3.327095f, 3.21853f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_1.GetComponent<Rigidbody>().isKinematic = true;
-		_1.transform.localScale = new Vector3(0.7108302f, 4.924632f, 2.507608f);
+		GameObject box1 = Instantiate(woodBox1, new Vector3(-3.327095f, 3.21853f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box1.GetComponent<Rigidbody>().isKinematic = true;
+		box1.transform.localScale = new Vector3(0.7108302f, 4.924632f, 2.507608f);
 
-		GameObject _2 = Instantiate(woodBox1, new Vector3(3.322443f, 3.218633f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_2.GetComponent<Rigidbody>().isKinematic = true;
-		_2.transform.localScale = new Vector3(0.7108302f, 4.924632f, 2.507608f);
+		GameObject box2 = Instantiate(woodBox1, new Vector3(3.322443f, 3.218633f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box2.GetComponent<Rigidbody>().isKinematic = true;
+		box2.transform.localScale = new Vector3(0.7108302f, 4.924632f, 2.507608f);
 
-		GameObject _3 = Instantiate(woodBox2, new Vector3(-0.02523259f, 6.014356f, 64.49089f), Quaternion.Euler(new Vector3(0, -2.13031f, 90))) as GameObject;
-		_3.GetComponent<Rigidbody>().isKinematic = true;
-		_3.transform.localScale = new Vector3(0.7124999f, 7.2f, 2.520283f);
+		GameObject box3 = Instantiate(woodBox2, new Vector3(-0.02523259f, 6.014356f, 64.49089f), Quaternion.Euler(new Vector3(0, -2.13031f, 90))) as GameObject;
+		box3.GetComponent<Rigidbody>().isKinematic = true;
+		box3.transform.localScale = new Vector3(0.7124999f, 7.2f, 2.520283f);
 
-		GameObject _4 = Instantiate(woodBox1, new Vector3(-3.327095f, 8.502458f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_4.GetComponent<Rigidbody>().isKinematic = true;
-		_4.transform.localScale = new Vector3(0.7108302f, 4.309052f, 2.507608f);
+		GameObject box4 = Instantiate(woodBox1, new Vector3(-3.327095f, 8.502458f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box4.GetComponent<Rigidbody>().isKinematic = true;
+		box4.transform.localScale = new Vector3(0.7108302f, 4.309052f, 2.507608f);
 
-		GameObject _5 = Instantiate(woodBox1, new Vector3(3.322443f, 8.496761f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_5.GetComponent<Rigidbody>().isKinematic = true;
-		_5.transform.localScale = new Vector3(0.7108302f, 4.309052f, 2.507608f);
+		GameObject box5 = Instantiate(woodBox1, new Vector3(3.322443f, 8.496761f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box5.GetComponent<Rigidbody>().isKinematic = true;
+		box5.transform.localScale = new Vector3(0.7108302f, 4.309052f, 2.507608f);
 
-		GameObject _6 = Instantiate(woodBox2, new Vector3(0.007727329f, 10.98775f, 64.20843f), Quaternion.Euler(new Vector3(0, 1.195847f, 90))) as GameObject;
-		_6.GetComponent<Rigidbody>().isKinematic = true;
-		_6.transform.localScale = new Vector3(0.7124999f, 15f, 2.520283f);
+		GameObject box6 = Instantiate(woodBox2, new Vector3(0.007727329f, 10.98775f, 64.20843f), Quaternion.Euler(new Vector3(0, 1.195847f, 90))) as GameObject;
+		box6.GetComponent<Rigidbody>().isKinematic = true;
+		box6.transform.localScale = new Vector3(0.7124999f, 15f, 2.520283f);
 
-		GameObject _7 = Instantiate(woodBox1, new Vector3(-5.25011f, 13.41836f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_7.GetComponent<Rigidbody>().isKinematic = true;
-		_7.transform.localScale = new Vector3(0.7108302f, 4.185937f, 2.507608f);
+		GameObject box7 = Instantiate(woodBox1, new Vector3(-5.25011f, 13.41836f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box7.GetComponent<Rigidbody>().isKinematic = true;
+		box7.transform.localScale = new Vector3(0.7108302f, 4.185937f, 2.507608f);
 
-		GameObject _8 = Instantiate(woodBox1, new Vector3(5.06355f, 13.40552f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
-		_8.GetComponent<Rigidbody>().isKinematic = true;
-		_8.transform.localScale = new Vector3(0.7108302f, 4.185937f, 2.507608f);
+		GameObject box8 = Instantiate(woodBox1, new Vector3(5.06355f, 13.40552f, 64.79951f), Quaternion.Euler(new Vector3(0, 0, 0))) as GameObject;
+		box8.GetComponent<Rigidbody>().isKinematic = true;
+		box8.transform.localScale = new Vector3(0.7108302f, 4.185937f, 2.507608f);
 
-		GameObject _9 = Instantiate(woodBox2, new Vector3(0.007726759f, 15.84343f, 64.20843f), Quaternion.Euler(new Vector3(0, 1.195847f, 90))) as GameObject;
-		_9.GetComponent<Rigidbody>().isKinematic = true;
-		_9.transform.localScale = new Vector3(0.7124999f, 15f, 2.520283f);
+		GameObject box9 = Instantiate(woodBox2, new Vector3(0.007726759f, 15.84343f, 64.20843f), Quaternion.Euler(new Vector3(0, 1.195847f, 90))) as GameObject;
+		box9.GetComponent<Rigidbody>().isKinematic = true;
+		box9.transform.localScale = new Vector3(0.7124999f, 15f, 2.520283f);
 
 		GameObject can1 = Instantiate(blueCan, new Vector3(0, 2.551323f, 65), Quaternion.Euler(new Vector3(0, -90, 0))) as GameObject;
 		can1.GetComponent<Rigidbody>().isKinematic = true;
@@ -2447,15 +2447,15 @@ public class CansInstantiateScriptDuet : MonoBehaviour {
 		signArrow.transform.position = new Vector3(0.06f, -1.58f, 63.44909f);
 
 		lvlObjects.Clear();
-		lvlObjects.Add(_1);
-		lvlObjects.Add(_2);
-		lvlObjects.Add(_3);
-		lvlObjects.Add(_4);
-		lvlObjects.Add(_5);
-		lvlObjects.Add(_6);
-		lvlObjects.Add(_7);
-		lvlObjects.Add(_8);
-		lvlObjects.Add(_9);
+		lvlObjects.Add(box1);
+		lvlObjects.Add(box2);
+		lvlObjects.Add(box3);
+		lvlObjects.Add(box4);
+		lvlObjects.Add(box5);
+		lvlObjects.Add(box6);
+		lvlObjects.Add(box7);
+		lvlObjects.Add(box8);
+		lvlObjects.Add(box9);
 		lvlObjects.Add(can1);
 		lvlObjects.Add(can2);
 		lvlObjects.Add(can3);
